@@ -1,0 +1,14 @@
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.Base;
+
+using MongoDB.Bson.Serialization.Attributes;
+using System.ComponentModel.DataAnnotations;
+using System.Linq.Expressions;
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta.Employee
+{
+    /// <summary>
+    /// Adds no members; all stored fields come from ProductAssignment.
+    /// </summary>
+    public class EmployeeProductAssignment : ProductAssignment
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.DigitalSignage;
+
+/// <summary>
+/// Same members and values as the Jaldenix type of this name.
+/// </summary>
+public enum DisplayConnTypeEnum
+{
+    ETHERNET = 0,
+    HDMI = 1,
+    VGA = 2,
+    MINI_DISPLAY = 3,
+}

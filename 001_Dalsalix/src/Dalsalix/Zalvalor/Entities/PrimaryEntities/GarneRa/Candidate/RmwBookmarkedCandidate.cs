@@ -1,0 +1,18 @@
+using ObvaRen.Genesis.Framework.PDS.Entity;
+
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Candidate
+{
+    /// <summary>
+    /// A recruiter's bookmark of a candidate, scoped to one job by JobId.
+    /// </summary>
+    public class RmwBookmarkedCandidate : EntityBase
+    {
+        public string RecruiterPersonId { get; set; }
+        public string RecruiterUserId { get; set; }
+        public string RecruiterProfileId { get; set; }
+        public string CandidatePersonId { get; set; }
+        public string CandidateUserId { get; set; }
+        public string CandidateProfileId { get; set; }
+        public string JobId { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Common.Models;
+
+/// <summary>
+/// Per-field comments that mirror QuavevoSuccession, except that BirthDate has no comment.
+/// </summary>
+public class QuavevoSuccessionComment
+{
+    public QUAVEVOAdminComment NidNumber { get; set;}    
+    public QUAVEVOAdminComment ApplicantsRelationshipWithDeceased { get; set;}
+    public QUAVEVOAdminComment NameBN { get; set;}   
+    public QUAVEVOAdminComment NameEN { get; set;}    
+    public QUAVEVOAdminComment FatherNameBN { get; set;}    
+    public QUAVEVOAdminComment FatherNameEN { get; set;}    
+    public QUAVEVOAdminComment MotherNameEN { get; set;}    
+    public QUAVEVOAdminComment MotherNameBN { get; set;}    
+    public QUAVEVOAdminComment PresentAddress { get; set;}    
+    public QUAVEVOAdminComment ContactNumber { get; set;}    
+    public QUAVEVOAdminComment Comment { get; set;}    
+    public QUAVEVOAdminComment IdentityCardFrontDocument { get; set;}    
+    public QUAVEVOAdminComment IdentityCardBackDocument { get; set;}
+}

@@ -1,0 +1,15 @@
+using MongoDB.Bson.Serialization.Attributes;
+
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Clm
+{
+    /// <summary>
+    /// Moving-equipment step: one piece of equipment per booking.
+    /// </summary>
+    [BsonIgnoreExtraElements]
+    public class ClmShipmentWizardMovingEquipment
+    {
+        public ShipmentEquipment Equipment { get; set; }
+        public DateTime BookingDate { get; set; }
+        public string ShipmentId { get; set; }
+    }
+}

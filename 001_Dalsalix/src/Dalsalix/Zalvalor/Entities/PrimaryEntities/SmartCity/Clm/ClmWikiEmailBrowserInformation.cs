@@ -1,0 +1,9 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Clm
+{
+    /// <summary>
+    /// Adds nothing to its base type.
+    /// </summary>
+    public class ClmWikiEmailBrowserInformation : BaseWikiEmailBrowserInformation
+    {
+    }
+}

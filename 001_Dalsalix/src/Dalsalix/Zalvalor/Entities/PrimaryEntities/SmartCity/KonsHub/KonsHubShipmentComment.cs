@@ -1,0 +1,11 @@
+using MongoDB.Bson.Serialization.Attributes;
+
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.KonsHub;
+
+/// <summary>
+/// Adds nothing to ShipmentComment other than skipping unknown fields on load.
+/// </summary>
+[BsonIgnoreExtraElements]
+public class KonsHubShipmentComment : ShipmentComment
+{
+}

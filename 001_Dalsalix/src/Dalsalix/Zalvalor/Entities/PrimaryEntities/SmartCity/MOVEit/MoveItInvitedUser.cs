@@ -1,0 +1,16 @@
+using ObvaRen.Genesis.Framework.PDS.Entity;
+using MongoDB.Bson.Serialization.Attributes;
+using ObvaRen.Entities.PrimaryEntities.SmartCity.MOVEit;
+
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.MOVEit
+{
+    /// <summary>
+    /// An invited MOVEit user with role and organisation type added to the base invite.
+    /// </summary>
+    [BsonIgnoreExtraElements]
+    public class MoveItInvitedUser : BaseInvitedUser
+    {
+        public string UserRole { get; set; }
+        public string OrganizationType { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using MongoDB.Bson.Serialization.Attributes;
+
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.MOVEit
+{
+    /// <summary>
+    /// Only changes the type used for MOVEit assignments.
+    /// </summary>
+    [BsonIgnoreExtraElements]
+    public class MoveItUserAssignment : BaseUserAssignment
+    {
+
+    }
+}

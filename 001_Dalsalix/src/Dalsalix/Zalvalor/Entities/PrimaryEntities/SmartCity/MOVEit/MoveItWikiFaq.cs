@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using MongoDB.Bson.Serialization.Attributes;
+
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.MOVEit
+{
+    /// <summary>
+    /// FAQ entry with tags.
+    /// </summary>
+    [BsonIgnoreExtraElements]
+    public class MoveItWikiFaq : BaseWikiFaq
+    {
+        public List<string> FaqTags { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PCX.Case;
+
+/// <summary>
+/// Adds a revision count to the quality check status.
+/// </summary>
+public class AdminQualityCheckInfo : QualityCheckStatusInfo
+{
+    public int NumberOfRevision { get; set; }
+}

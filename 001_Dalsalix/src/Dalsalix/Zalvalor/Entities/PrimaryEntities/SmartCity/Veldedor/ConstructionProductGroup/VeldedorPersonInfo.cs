@@ -1,0 +1,15 @@
+using MongoDB.Bson.Serialization.Attributes;
+
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor.ConstructionProductGroup;
+
+/// <summary>
+/// Wraps a single VeldedorPerson so the group's person list can gain fields later without changing
+/// VeldedorPerson.
+/// </summary>
+[BsonIgnoreExtraElements]
+public class VeldedorPersonInfo
+{
+
+    public VeldedorPerson PersonInfo { get; set; }
+   
+}

@@ -1,0 +1,10 @@
+namespace ObvaRen.Entities.PrimaryEntities.Delta
+{
+    /// <summary>
+    /// A document that also records who attached it.
+    /// </summary>
+    public class Attachment: Document
+    {
+        public UserInfo AttachedBy { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace ObvaRen.Entities.PrimaryEntities.MELDERIX.Enums
+{
+    /// <summary>
+    /// Unset values read as Pending (0); inserting members renumbers those after them.
+    /// </summary>
+    public enum EnumProductAccountTransactionStatus
+    {
+        Pending,
+        Success,
+        Failed,
+        Approved,
+        Rejected
+    }
+}

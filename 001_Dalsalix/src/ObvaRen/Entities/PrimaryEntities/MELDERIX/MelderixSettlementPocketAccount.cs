@@ -1,0 +1,13 @@
+using MongoDB.Bson.Serialization.Attributes;
+using ObvaRen.Entities.ValueObject;
+
+namespace ObvaRen.Entities.PrimaryEntities.MELDERIX;
+
+/// <summary>
+/// Adds no fields; it exists as its own type for storage and lookup separate from other product
+/// accounts.
+/// </summary>
+[BsonIgnoreExtraElements]
+public class MelderixSettlementPocketAccount : MelderixProductAccountBase
+{
+}

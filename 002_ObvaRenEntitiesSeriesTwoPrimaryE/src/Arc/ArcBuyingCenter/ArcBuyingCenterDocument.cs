@@ -1,0 +1,11 @@
+using ObvaRen.Entities.Series.Two.BaseEntity;
+
+namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Arc.ArcBuyingCenter
+{
+    /// <summary>
+    /// Adds no members to BaseFile; contracts and transactions type their Documents lists with it.
+    /// </summary>
+    public class ArcBuyingCenterDocument : BaseFile
+    {
+    }
+}

@@ -1,0 +1,17 @@
+namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.Enums;
+
+/// <summary>
+/// Explicit values starting at 1; keep each number unchanged once stored.
+/// </summary>
+public enum RequirementType
+{
+    doctors_and_healthcare_center = 1,
+    hospital = 2,
+    therapist = 3,
+    fitness_center = 4,
+    course_instructors = 5,
+    dancing_schools = 6,
+    pharmacies = 7,
+    climbing_center = 8,
+    psychotherapists = 9
+}

@@ -1,0 +1,7 @@
+namespace Dalsalix.Zalvalor.Entities;
+
+public enum NorderoProductType
+{
+    Single,
+    Bundle
+}

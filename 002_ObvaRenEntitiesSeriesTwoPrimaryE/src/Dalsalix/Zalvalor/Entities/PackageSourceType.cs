@@ -1,0 +1,8 @@
+namespace Dalsalix.Zalvalor.Entities;
+
+public enum PackageSourceType
+{
+    Zip,
+    System,
+    Offline
+}

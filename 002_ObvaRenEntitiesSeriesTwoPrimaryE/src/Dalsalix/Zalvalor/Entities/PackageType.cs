@@ -1,0 +1,7 @@
+namespace Dalsalix.Zalvalor.Entities;
+
+public enum PackageType
+{
+    DPD,
+    Custom
+}

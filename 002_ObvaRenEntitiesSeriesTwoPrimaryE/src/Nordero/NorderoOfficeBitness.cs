@@ -1,0 +1,14 @@
+using MongoDB.Bson.Serialization.Attributes;
+using SecurityDomain = ObvaRen.Genesis.Framework.PDS.Entity;
+namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Nordero;
+
+/// <summary>
+/// A lookup entry for office bitness, with an independent MirrorName.
+/// </summary>
+[BsonIgnoreExtraElements]
+public class NorderoOfficeBitness : SecurityDomain.EntityBase
+{
+    public string Name { get; set; }
+    public string MirrorName { get; set; }
+    public bool IsActive { get; set; }
+}

@@ -1,0 +1,8 @@
+namespace ObvaRen.Entities.Series.Two;
+
+public enum AccessTypeEnum
+{
+    Read,
+    Write,
+    Delete
+}

@@ -1,0 +1,9 @@
+namespace ObvaRen.Entities.Series.Two.BaseEntity;
+
+/// <summary>
+///     Represents a URL entity.
+/// </summary>
+public class BaseUrl : BaseThing
+{
+    public string Link { get; set; } = string.Empty;
+}

@@ -1,0 +1,8 @@
+namespace ObvaRen.Entities.Series.Two.PrimaryEntities;
+
+public enum ProjectType
+{
+    Opportunity,
+    Contract,
+    ExternalContract
+}

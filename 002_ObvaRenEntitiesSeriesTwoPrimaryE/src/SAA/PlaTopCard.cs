@@ -1,0 +1,19 @@
+using ObvaRen.Genesis.Framework.PDS.Entity;
+using MongoDB.Bson.Serialization.Attributes;
+using MongoDB.Bson;
+
+namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SAA
+{
+    [BsonIgnoreExtraElements]
+    public class PlaTopCard : EntityBase
+    {
+        public int Year { get; set; }
+        public string HQCompanyNr { get; set; }
+        public double Debit { get; set; }
+        public double Credit { get; set; }
+        public double Result { get; set; }
+        public double InternationalDividend { get; set; }
+        public string NetworkPartnerNr { get; set; }
+        public string PoolNr { get; set; }
+    }
+}

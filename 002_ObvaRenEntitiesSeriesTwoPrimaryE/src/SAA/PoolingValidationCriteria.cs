@@ -1,0 +1,12 @@
+using ObvaRen.Genesis.Framework.PDS.Entity;
+using MongoDB.Bson.Serialization.Attributes;
+using MongoDB.Bson;
+
+namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SAA
+{
+    [BsonIgnoreExtraElements]
+    public class PoolingValidationCriteria : EntityBase
+    {
+        public string Condition { get; set; }
+    }
+}

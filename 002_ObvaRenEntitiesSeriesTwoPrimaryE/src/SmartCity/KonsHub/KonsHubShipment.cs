@@ -1,0 +1,123 @@
+using MongoDB.Bson.Serialization.Attributes;
+using ObvaRen.Genesis.Framework.PDS.Entity;
+
+namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.KonsHub
+{
+    /// <summary>
+    /// Shipment document covering delivery counts, scheduling, commissioning, handover and
+    /// annotation tallies.
+    /// </summary>
+    [BsonIgnoreExtraElements]
+    public class KonsHubShipment : EntityBase
+    {
+        public string ShipmentId { get; set; }
+        public string ShipmentNo { get; set; }
+        public string ShipmentNumberOnly { get; set; }
+        /// <summary>
+        /// Unit counts are independent ints; nothing here keeps arrived, delivered and returned
+        /// within the original count.
+        /// </summary>
+        public int NoOfUnit { get; set; }
+        public int OriginalNoOfUnit { get; set; }
+        public int ArrivedNoOfUnit { get; set; }
+        public int DeliveredNoOfUnit { get; set; }
+        public int ReturnedNoOfUnit { get; set; }
+        public string? UnitLabels { get; set; }
+        public string? ParentShipmentId { get; set; }
+        public List<konsHubShipmentMaterial>? shipmentMaterials { get; set; }
+        public string? SiteAddress { get; set; }
+        public string SiteName { get; set; }
+        public string SiteId { get; set; }
+        public string ProjectName { get; set; }
+        public string ProjectId { get; set; }
+        public string? Building { get; set; }
+        public string? FloorDescription { get; set; }
+        public string? Floor { get; set; }
+        public KonsHubOrganization Organization { get; set; }
+        public KonsHubOrganization RecipientOrganization { get; set; }
+        public string? MaterialName { get; set; }
+        public string? Recipient { get; set; }
+        public string? LeanCard { get; set; }
+        public DateTime ShipmentDate { get; set; }
+        public DateTime? CreatedDate { get; set; }
+        public DateTime? ScheduledDate { get; set; }
+        public DateTime? ScheduleSetDate { get; set; }
+        public DateTime? CompletedDate { get; set; }
+        public string Status { get; set; }
+        public string? Comment { get; set; }
+        public string? ArtId { get; set; }
+        public string? WbaId { get; set; }
+        public string? WabId { get; set; }
+        public string? ClmShipmentNo { get; set; }
+        public string? LeanCardId { get; set; }
+        public List<KonsHubFile>? ShipmentFiles { get; set; }
+        public string? ShipmentTextOnly { get; set; }
+        public string EventType { get; set; }
+        public int AdvisedQuantity { get; set; }
+        public string? OriginalShipmentNumberOnly { get; set; }
+        public string? Remarks { get; set; }
+        public string? DiscardStatus { get; set; }
+        public string? BarcodeFileId { get; set; }
+        public string? UnloadingZoneId { get; set; }
+        public string? UnloadingZoneName { get; set; }
+        public string? QrCodeFileId { get; set; }
+        public bool IsExpress { get; set; }
+        /// <summary>
+        /// Holds earlier full shipment snapshots nested inside this document, so each stored
+        /// shipment grows with its history.
+        /// </summary>
+        public KonsHubShipment[]? PreviousKonsHubShipments { get; set; }
+        public List<KonsHubResponsiblePerson> KonsHubResponsiblePersons { get; set; }
+        public int IncidentCount { get; set; }
+        public bool IsMassDelivery { get; set; }
+        public string? MassDeliveryParentId { get; set; }
+        public bool IsRET { get; set; }
+        public KonsHubDraftedShipment? DraftedShipment { get; set; }
+        public bool IsCreatedInKonsHub { get; set; }
+        public string WareHouseId { get; set; }
+        public int ApprovalStatus { get; set; }
+        public string? WeatherSymbolValue { get; set; }
+        /// <summary>
+        /// Weather text is kept in two languages side by side.
+        /// </summary>
+        public string WeatherSymbolTextEn { get; set; }
+        public string WeatherSymbolTextDe { get; set; }
+        public string ScheduleTimeTemperature { get; set; }
+        public string TimeZoneOffset { get; set; }
+        public string TimeZone { get; set; }
+        public List<KonsHubShipmentEquipment> Equipments { get; set; }
+        public Vehicle? Vehicle { get; set; }
+        /// <summary>
+        /// Non-nullable, so an unscheduled shipment reads DateTime.MinValue here.
+        /// </summary>
+        public DateTime ScheduleStartDateTime { get; set; }
+        public DateTime ScheduleEndDateTime { get; set; }
+        public List<string> Slots { get; set; }
+        public string? OtherInfoComment { get; set; }
+        public int ThirdPartyIntegrationType { get; set; }
+        public int ShipmentDetailType { get; set; }
+        public string? DiscardComment { get; set; }
+        public KonsHubStorageInfo StorageInformation { get; set; }
+        public int CommissionedStatus { get; set; }
+        public string? CommissionedClmShipmentId { get; set; }
+        public string? CommissionedClmShipmentNumber { get; set; }
+        public DateTime? CommissionedClmShipmentScheduleDate { get; set; }
+        public int IncidentImageCount { get; set; }
+        public string HandoverStatus { get; set; }
+        /// <summary>
+        /// Total handover time in whole minutes.
+        /// </summary>
+        public int HandoverTimeSpentInMinutes { get; set; }
+        public int HandoverCount { get; set; }
+        public int HandoverImageCount { get; set; }
+        public string HandoverSearch { get; set; }
+        public List<KonsHubTransportCarrier> KonsHubTransportCarriers { get; set; }
+        /// <summary>
+        /// Preformatted text stored next to the typed values, with nothing here keeping it in sync.
+        /// </summary>
+        public string? ShipmentDateString { get; set; }
+        public string? DurationString { get; set; }
+        public int DocumentationCount { get; set; }
+        public int DocumentationImageCount { get; set; }
+    }
+}

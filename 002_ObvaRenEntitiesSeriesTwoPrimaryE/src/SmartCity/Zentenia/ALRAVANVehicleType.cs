@@ -1,0 +1,20 @@
+using MongoDB.Bson.Serialization.Attributes;
+using ObvaRen.Genesis.Framework.PDS.Entity;
+
+
+namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.Zentenia
+{
+    /// <summary>
+    /// Extra stored fields are ignored on read.
+    /// </summary>
+    [BsonIgnoreExtraElements]
+    public class ALRAVANVehicleType : EntityBase
+    {
+        public string Name { get; set; }
+        public string SerialNo { get; set; }
+        /// <summary>
+        /// Stored sort position.
+        /// </summary>
+        public int Order { get; set; }
+    }
+}
