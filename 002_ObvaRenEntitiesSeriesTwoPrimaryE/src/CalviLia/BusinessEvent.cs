@@ -1,5 +1,4 @@
 using MongoDB.Bson.Serialization.Attributes;
-using ObvaRen.Entities.Series.Two.PrimaryEntities.ProductCatalogue;
 using ObvaRen.Genesis.Framework.PDS.Entity.AttributeModels;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System.ComponentModel.DataAnnotations;

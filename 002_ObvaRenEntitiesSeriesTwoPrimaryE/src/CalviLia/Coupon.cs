@@ -1,4 +1,3 @@
-using ObvaRen.Entities.Series.Two.PrimaryEntities.ProductCatalogue;
 using ObvaRen.Genesis.Framework.PDS.Entity.AttributeModels;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
 using MongoDB.Bson;
-using ObvaRen.Entities.Series.Two.PrimaryEntities.Customer;
 using ObvaRen.Entities.Series.Two.PrimaryEntities.CustomerCloud;
 using ObvaRen.Genesis.Framework.PDS.Entity.AttributeModels;
 

@@ -1,5 +1,4 @@
 using MongoDB.Bson.Serialization.Attributes;
-using ObvaRen.Entities.Series.Two.AuxiliaryEntities.Enums;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.CustomerCloud

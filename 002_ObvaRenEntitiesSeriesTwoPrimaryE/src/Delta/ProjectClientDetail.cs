@@ -1,6 +1,4 @@
 using MongoDB.Bson.Serialization.Attributes;
-using ObvaRen.Entities.Series.Two.PrimaryEntities.NewDigitalSignage;
-using ObvaRen.Entities.Series.Two.PrimaryEntities.NewDigitalSignage.Enums;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 

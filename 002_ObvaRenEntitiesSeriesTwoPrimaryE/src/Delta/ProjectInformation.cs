@@ -1,11 +1,7 @@
-using ObvaRen.Entities.Series.Two.PrimaryEntities.ConfigurationAttireEntities;
-using ObvaRen.Entities.Series.Two.PrimaryEntities.ConfigurationTravelEntities;
 using ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System.Collections.Generic;
-using ObvaRen.Entities.Series.Two.PrimaryEntities.NewDigitalSignage;
 using MongoDB.Bson.Serialization.Attributes;
-using ObvaRen.Entities.Series.Two.PrimaryEntities.NewDigitalSignage.Enums;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 

@@ -1,4 +1,3 @@
-using ObvaRen.Entities.Series.Two.PrimaryEntities.ConfigurationAttireEntities;
 using ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;

@@ -1,5 +1,3 @@
-using ObvaRen.Entities.Series.Two.PrimaryEntities.ConfigurationAttireEntities;
-using ObvaRen.Entities.Series.Two.PrimaryEntities.ConfigurationTravelEntities;
 using ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 

@@ -1,4 +1,4 @@
-using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.Zentevia;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.Zentenia;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.Clm
 {

@@ -1,5 +1,4 @@
 using System;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.Workflow;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System.Text.Json.Serialization;
 namespace Dalsalix.Zalvalor.Entities.Workflow

@@ -1,11 +1,8 @@
 using System;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.Base;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.Workflow.ConfigurationDataV1;
 using MongoDB.Bson;
 using MongoDB.Bson.Serialization.Attributes;
 using System.ComponentModel.DataAnnotations;
 using ObvaRen.Genesis.Framework.PDS.Entity;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.Sts;
 using System;
 using System.Text.Json;
 

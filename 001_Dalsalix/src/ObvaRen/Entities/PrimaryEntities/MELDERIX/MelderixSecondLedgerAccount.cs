@@ -1,5 +1,4 @@
 using MongoDB.Bson.Serialization.Attributes;
-using ObvaRen.Entities.ValueObject;
 using ObvaRen.Entities.PrimaryEntities.MELDERIX.Enums;
 
 namespace ObvaRen.Entities.PrimaryEntities.MELDERIX;

@@ -1,5 +1,4 @@
 using MongoDB.Bson.Serialization.Attributes;
-using ObvaRen.Entities.ValueObject;
 
 namespace ObvaRen.Entities.PrimaryEntities.MELDERIX;
 

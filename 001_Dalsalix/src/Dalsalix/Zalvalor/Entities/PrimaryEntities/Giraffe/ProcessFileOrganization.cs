@@ -1,4 +1,3 @@
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.Base;
 
 using MongoDB.Bson.Serialization.Attributes;
 using System.ComponentModel.DataAnnotations;

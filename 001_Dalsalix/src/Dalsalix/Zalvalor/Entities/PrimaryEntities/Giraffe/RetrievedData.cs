@@ -1,5 +1,4 @@
 using System;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.Base;
 
 using MongoDB.Bson.Serialization.Attributes;
 using System.ComponentModel.DataAnnotations;

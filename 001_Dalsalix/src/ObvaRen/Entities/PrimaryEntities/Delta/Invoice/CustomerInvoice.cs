@@ -1,6 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Entities.PrimaryEntities.Delta.Articlestamm;
-using ObvaRen.Entities.PrimaryEntities.Delta.Setting;
 using ObvaRen.Entities.PrimaryEntities.Delta.Project;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 

@@ -1,4 +1,3 @@
-using ObvaRen.Entities.PrimaryEntities.Delta.Setting;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 
 namespace ObvaRen.Entities.PrimaryEntities.Delta.Payroll

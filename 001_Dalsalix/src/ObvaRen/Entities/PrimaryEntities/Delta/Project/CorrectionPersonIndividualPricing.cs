@@ -1,5 +1,4 @@
 using ObvaRen.Entities.PrimaryEntities.Delta.Articlestamm;
-using ObvaRen.Entities.PrimaryEntities.Delta.Person;
 
 namespace ObvaRen.Entities.PrimaryEntities.Delta.Project
 {

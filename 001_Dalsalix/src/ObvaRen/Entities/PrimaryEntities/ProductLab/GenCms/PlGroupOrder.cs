@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.ProductLab.GenCms.Enumeration;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.ProductLab.GenCms;
 
 

@@ -1,6 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.ProductLab.GenCms;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.ProductLab.GenCms.Enumeration;
 using System.Linq;
 
 namespace ObvaRen.Entities.PrimaryEntities.ProductLab.GenCms

@@ -1,5 +1,4 @@
 using MongoDB.Bson.Serialization.Attributes;
-using ObvaRen.Entities.Series.Two.Components;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 
 namespace ObvaRen.Entities.Series.Two.Workflow

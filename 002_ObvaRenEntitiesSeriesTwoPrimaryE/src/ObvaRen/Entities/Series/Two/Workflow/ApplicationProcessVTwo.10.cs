@@ -1,6 +1,5 @@
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using MongoDB.Bson.Serialization.Attributes;
-using ObvaRen.Entities.Series.Two.VTwo.Common;
 
 namespace ObvaRen.Entities.Series.Two.Workflow;
 

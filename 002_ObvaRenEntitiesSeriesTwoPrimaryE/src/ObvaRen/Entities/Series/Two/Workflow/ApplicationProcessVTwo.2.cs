@@ -2,7 +2,6 @@ using MongoDB.Bson.Serialization.Attributes;
 
 namespace ObvaRen.Entities.Series.Two.Workflow
 {
-    [BsonIgnoreExtraElements]
     public partial class ApplicationProcessVTwo : ObvaRen.Genesis.Framework.PDS.Entity.EntityBase, IWorkflowEntity
     {
         /// <summary>

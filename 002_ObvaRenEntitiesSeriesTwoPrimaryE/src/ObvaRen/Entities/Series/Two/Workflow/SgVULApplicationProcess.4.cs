@@ -1,5 +1,4 @@
 using System;
-using ObvaRen.Entities.Series.Two.SectionDetails;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 
 namespace ObvaRen.Entities.Series.Two.Workflow

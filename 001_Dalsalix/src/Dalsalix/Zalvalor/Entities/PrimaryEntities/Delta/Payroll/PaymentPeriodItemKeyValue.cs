@@ -1,5 +1,3 @@
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.Base;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.Users;
 using MongoDB.Bson.Serialization.Attributes;
 using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;

@@ -1,5 +1,4 @@
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.ProductLab.DbSupport;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.ProductLab.GenCms.Base;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.ProductLab.GenCms;

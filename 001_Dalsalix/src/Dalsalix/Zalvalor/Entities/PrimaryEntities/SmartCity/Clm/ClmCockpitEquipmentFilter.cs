@@ -7,7 +7,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Clm
     /// Saved cockpit filter. The lists are always set up empty, so callers need no null checks
     /// after construction.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class ClmCockpitEquipmentFilter
     {
         public string FilterId { get; set; }

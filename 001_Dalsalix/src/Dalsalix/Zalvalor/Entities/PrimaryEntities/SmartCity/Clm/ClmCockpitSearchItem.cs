@@ -6,7 +6,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Clm
     /// <summary>
     /// Search index entry for the cockpit, holding a status code and its text.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class ClmCockpitSearchItem : EntityBase
     {
         public string SearchItemId { get; set; }

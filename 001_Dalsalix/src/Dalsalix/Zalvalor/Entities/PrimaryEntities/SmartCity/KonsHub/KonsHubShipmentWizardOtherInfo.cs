@@ -6,7 +6,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.KonsHub
     /// <summary>
     /// Stored fields that are not mapped here are dropped on read and don't throw.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class KonsHubShipmentWizardOtherInfo
     {
         public List<KonsHubResponsiblePerson> ResponsiblePersons { get; set; }

@@ -6,7 +6,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.KonsHub
     /// <summary>
     /// Stored result of placing units in a zone. Row and pitch are kept as names, not ids.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class KonsHubStorageInfo : EntityBase
     {
         public int StoredNoOfUnit { get; set; }

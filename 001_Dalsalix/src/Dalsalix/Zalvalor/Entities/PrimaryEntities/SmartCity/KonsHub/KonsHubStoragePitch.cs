@@ -6,7 +6,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.KonsHub
     /// <summary>
     /// Named pitch inside a storage zone, embedded in KonsHubStorageZone.Pitches.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class KonsHubStoragePitch : EntityBase
     {
         public string Name { get; set; }

@@ -6,7 +6,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.KonsHub
     /// <summary>
     /// Named row inside a storage zone, embedded in KonsHubStorageZone.Rows.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class KonsHubStorageRow : EntityBase
     {
         public string Name { get; set; }

@@ -5,7 +5,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.KonsHub
     /// <summary>
     /// Carrier type with a count in Value and its length and width.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class KonsHubTransportCarrier
     {
         public string Key { get; set; }

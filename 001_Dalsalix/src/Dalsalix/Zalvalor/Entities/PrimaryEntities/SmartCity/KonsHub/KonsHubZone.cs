@@ -7,7 +7,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.KonsHub
     /// <summary>
     /// Site zone with WKT geometry, its entry points and the teams allowed.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class KonsHubZone : EntityBase
     {
         public string Name { get; set; }

@@ -6,7 +6,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// <summary>
     /// Improvement idea split into embedded sections. Most choices are stored as dropdown ids.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class IdeaManagement : EntityBase
     {
         public int Status { get; set; }
@@ -27,7 +27,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// Identity and classification of the idea. The Id fields refer to IdeaManagementDropdown
     /// entries.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class IdeaBasicInformation
     {
         public string POS { get; set; }
@@ -57,7 +57,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// <summary>
     /// Ownership and schedule of the implementation work.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class WorkStream
     {
         public int? WorkStreamId { get; set; }
@@ -85,7 +85,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// <summary>
     /// Content of the idea, including an image kept as a file name plus data.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class IdeaDetails
     {
         public int? PriorityId { get; set; }
@@ -107,7 +107,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// <summary>
     /// Expected effects. Amounts are decimals in CHF, and ratings are dropdown ids.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class Impact
     {
         public int? MaterialRelationId { get; set; }
@@ -130,7 +130,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// <summary>
     /// Risk ratings, each a dropdown id.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class Risk
     {
         public int? ManagementSupportId { get; set; }
@@ -144,7 +144,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// <summary>
     /// Costs in CHF and the hours needed or available per team.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class OpexHours
     {
         public decimal? ExpensesChf { get; set; }
@@ -172,7 +172,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// <summary>
     /// Scores and resourcing. Some manufacturing hour fields repeat those in OpexHours.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class IdeaOthers
     {
         public int? ResourceAvailabilityId { get; set; }

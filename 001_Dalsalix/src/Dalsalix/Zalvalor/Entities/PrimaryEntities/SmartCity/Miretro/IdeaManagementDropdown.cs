@@ -6,7 +6,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// <summary>
     /// Option list entry. Categories group the choices that the idea Id fields point to.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class IdeaManagementDropdown : EntityBase
     {
         public string CategoryKey { get; set; }

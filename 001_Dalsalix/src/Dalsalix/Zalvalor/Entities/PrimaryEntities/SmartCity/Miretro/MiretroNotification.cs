@@ -6,7 +6,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// <summary>
     /// Notification about a set of products, valid between StartDate and EndDate.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class MiretroNotification : EntityBase
     {
         public string Title { get; set; }
@@ -26,7 +26,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// <summary>
     /// Minimal product reference embedded in notifications.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class Product
     {
         public string ItemId { get; set; }

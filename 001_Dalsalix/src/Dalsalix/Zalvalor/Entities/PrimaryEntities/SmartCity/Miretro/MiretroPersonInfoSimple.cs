@@ -5,7 +5,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// <summary>
     /// Embedded person snapshot. The field is named Salutaion, and that name is the stored key.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class MiretroPersonInfoSimple
     {
         public string ItemId { get; set; }

@@ -5,7 +5,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// <summary>
     /// One chart point. Open and Close are nullable because prices may be missing.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class MiretroProductHistoricalData
     {
         public decimal? Open { get; set; }

@@ -6,7 +6,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// <summary>
     /// Symbol entry within a report bundle, with a multilingual name.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class MiretroBundleItem
     {
         public MiretroValueWithLanguage Name { get; set; }
@@ -17,7 +17,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Miretro
     /// <summary>
     /// Saved set of chart symbols with filter and currency settings.
     /// </summary>
-    [BsonIgnoreExtraElements(Inherit = true)]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public class MiretroReportBundle : EntityBase
     {
         public string BundleName { get; set; }

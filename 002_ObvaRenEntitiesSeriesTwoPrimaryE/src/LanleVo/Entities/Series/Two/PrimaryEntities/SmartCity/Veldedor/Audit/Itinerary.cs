@@ -1,7 +1,7 @@
 using System;
 using MongoDB.Bson.Serialization.Attributes;
 
-namespace LanleVo.Entities.Series.Two.PrimaryEntities.SmartCity.Veldedor.Audit
+namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.Veldedor.Audit
 {
     /// <summary>
     /// Participants are held as one string, not a list.

@@ -1,0 +1,114 @@
+using System.Reflection;
+using MongoDB.Bson;
+using MongoDB.Bson.Serialization;
+using MongoDB.Bson.Serialization.Attributes;
+using MongoDB.Bson.Serialization.Serializers;
+using ObvaRen.Entities.Series.Two.Sms;
+using ObvaRen.Genesis.Framework.PDS.Entity;
+using Xunit;
+
+namespace Entities.Tests;
+
+public class BsonMappingTests
+{
+    static BsonMappingTests() => Bson.Setup();
+
+    public static IEnumerable<Type> EntityClasses() =>
+        typeof(EntityBase).Assembly.GetTypes().Where(t =>
+            t.IsClass && !t.IsAbstract && !t.IsGenericTypeDefinition && t.IsVisible
+            && !typeof(Attribute).IsAssignableFrom(t)
+            && t.GetConstructor(Type.EmptyTypes) != null);
+
+    [Fact]
+    public void EveryEntityClassRoundTripsThroughBson()
+    {
+        var failures = new List<string>();
+        foreach (var type in EntityClasses())
+        {
+            try
+            {
+                var written = Bson.Write(Bson.Filled(type), type);
+                var read = BsonSerializer.Deserialize(written, type);
+                var again = Bson.Write(read, type);
+                if (!written.Equals(again))
+                    failures.Add($"{type.FullName}: wrote {written} read back {again}");
+            }
+            catch (Exception e)
+            {
+                failures.Add($"{type.FullName}: {e.GetType().Name}: {e.Message}");
+            }
+        }
+        Assert.True(failures.Count == 0, $"{failures.Count} classes fail:\n" + string.Join("\n", failures));
+        Assert.Contains(typeof(SmsTemplate), EntityClasses());
+    }
+
+    [Fact]
+    public void UnknownElementsLoadOnlyWhereAClassIgnoresThem()
+    {
+        var doc = new BsonDocument { { "_id", "t1" }, { "Name", "n" }, { "NotMapped", 1 } };
+
+        var template = BsonSerializer.Deserialize<SmsTemplate>(doc);
+        Assert.Equal("n", template.Name);
+        Assert.Equal("t1", template.ItemId);
+
+        var ignoring = EntityClasses().First(t => t.GetCustomAttribute<BsonIgnoreExtraElementsAttribute>(false) != null
+            && t.GetProperty("Name")?.PropertyType == typeof(string));
+        Assert.NotNull(BsonSerializer.Deserialize(doc, ignoring));
+
+        var strict = EntityClasses().First(t => t.GetCustomAttribute<BsonIgnoreExtraElementsAttribute>(true) == null
+            && typeof(EntityBase).IsAssignableFrom(t) && t.GetProperty("Name")?.PropertyType == typeof(string));
+        Assert.Throws<FormatException>(() => { BsonSerializer.Deserialize(doc, strict); });
+    }
+}
+
+/// <summary>The set-up that the program makes, and a filled instance for the round trip.</summary>
+static class Bson
+{
+    static bool done;
+
+    public static void Setup()
+    {
+        lock (typeof(Bson))
+        {
+            if (done) return;
+            BsonSerializer.RegisterSerializer(new GuidSerializer(GuidRepresentation.Standard));
+            done = true;
+        }
+    }
+
+    public static BsonDocument Write(object value, Type type)
+    {
+        var doc = new BsonDocument();
+        using (var writer = new MongoDB.Bson.IO.BsonDocumentWriter(doc))
+            BsonSerializer.Serialize(writer, type, value);
+        return doc;
+    }
+
+    /// <summary>A new instance with each plain member set, in the order that a load sets them.</summary>
+    public static object Filled(Type type)
+    {
+        var value = Activator.CreateInstance(type)!;
+        foreach (var member in BsonClassMap.LookupClassMap(type).AllMemberMaps)
+        {
+            if (member.IsReadOnly) continue;
+            var sample = Sample(member.MemberType, member.ElementName);
+            if (sample != null) member.Setter(value, sample);
+        }
+        return value;
+    }
+
+    static object? Sample(Type type, string name)
+    {
+        type = Nullable.GetUnderlyingType(type) ?? type;
+        if (type == typeof(string)) return name == "_id" ? "507f1f77bcf86cd799439011" : name;
+        if (type == typeof(bool)) return true;
+        if (type == typeof(int)) return 7;
+        if (type == typeof(long)) return 7L;
+        if (type == typeof(double)) return 7.5;
+        if (type == typeof(decimal)) return 7.5m;
+        if (type == typeof(DateTime)) return new DateTime(2024, 1, 2, 3, 4, 5, DateTimeKind.Utc);
+        if (type == typeof(Guid)) return new Guid("11111111-2222-3333-4444-555555555555");
+        if (type.IsEnum) return Enum.GetValues(type).Cast<object>().LastOrDefault();
+        return null;
+    }
+}
