@@ -190,6 +190,11 @@ namespace ObvaRen.Entities.PrimaryEntities.MELDERIX
         OtherAmount = 2
     }
 
+    public enum Gs2EarlyWithdrawalStatus
+    {
+        Pending
+    }
+
     /// <summary>
     /// Lifecycle status for an early withdrawal request against a GS-3 fixed deposit.
     /// </summary>
@@ -218,6 +223,10 @@ namespace ObvaRen.Entities.PrimaryEntities.MELDERIX
         Failed = 3,
         Completed = 4,
         Rejected = 5
+    }
+
+    public enum Gs2SettlementLegKind
+    {
     }
 
     /// <summary>

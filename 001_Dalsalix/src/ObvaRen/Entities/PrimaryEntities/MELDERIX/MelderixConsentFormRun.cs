@@ -11,7 +11,6 @@ namespace ObvaRen.Entities.PrimaryEntities.MELDERIX;
 public class MelderixConsentFormRun : MelderixEntityBase
 {
     public string BranchItemId { get; set; }
-    public DateTime BusinessDate { get; set; }
     public DateTime StartedAt { get; set; }
     /// <summary>
     /// Stays null while the run is still in progress.

@@ -11,7 +11,6 @@ public class MelderixConsentFormRunResult : MelderixEntityBase
 {
     public string RunItemId { get; set; }
     public string BranchItemId { get; set; }
-    public DateTime BusinessDate { get; set; }
     public string MemberItemId { get; set; }
     public string ConsentFormItemId { get; set; }
     public EnumConsentFormScope ConsentScope { get; set; }

@@ -38,9 +38,9 @@ public class MelderixGs3EarlyWithdrawalApplication : MelderixEntityBase, IHierar
     public string? Reason { get; set; }
     public List<string> AdditionalDocumentIds { get; set; } = [];
     /// <summary>
-    /// New applications start as Pending.
+    /// New applications start as PendingApproval.
     /// </summary>
-    public Gs3EarlyWithdrawalStatus Status { get; set; } = Gs3EarlyWithdrawalStatus.Pending;
+    public Gs3EarlyWithdrawalStatus Status { get; set; } = Gs3EarlyWithdrawalStatus.PendingApproval;
     public DateTime? CompletedAt { get; set; }
     public DateTime? SettlementBusinessDate { get; set; }
     /// <summary>

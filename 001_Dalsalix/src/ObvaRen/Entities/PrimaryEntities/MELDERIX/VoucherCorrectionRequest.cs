@@ -28,6 +28,7 @@ namespace ObvaRen.Entities.PrimaryEntities.MELDERIX
         /// </summary>
         public string TransactionTypeName { get; set; }
         public EnumApprovalStatusType Status { get; set; }
+        public string AssignedOfficeItemId { get; set; }
         public double Depth { get; set; }
         public long Hid { get; set; }
         public List<long> Path { get; set; }

@@ -9,6 +9,7 @@ namespace ObvaRen.Entities.PrimaryEntities.MELDERIX.Enums
         Success,
         Failed,
         Approved,
-        Rejected
+        Rejected,
+        Initiated
     }
 }

@@ -1,0 +1,10 @@
+namespace ObvaRen.Entities.PrimaryEntities.MELDERIX.Enums
+{
+    public enum EnumInventoryAvailabilityStatus
+    {
+        Available,
+        Reserved,
+        Moved,
+        Consumed
+    }
+}

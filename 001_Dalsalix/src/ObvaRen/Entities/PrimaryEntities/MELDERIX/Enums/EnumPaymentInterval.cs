@@ -1,0 +1,6 @@
+namespace ObvaRen.Entities.PrimaryEntities.MELDERIX.Enums
+{
+    public enum EnumPaymentInterval
+    {
+    }
+}

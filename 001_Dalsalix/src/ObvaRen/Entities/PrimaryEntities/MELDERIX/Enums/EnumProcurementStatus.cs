@@ -1,0 +1,7 @@
+namespace ObvaRen.Entities.PrimaryEntities.MELDERIX.Enums
+{
+    public enum EnumProcurementStatus
+    {
+        None
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObvaRen.Entities.PrimaryEntities.MELDERIX.Enums
+{
+    public enum EnumTimeLineUnit
+    {
+        Months,
+        Days
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObvaRen.Entities.PrimaryEntities.MELDERIX.Inventory
+{
+    public enum InventoryFulfillmentKind
+    {
+        TransferOut,
+        Dispatch
+    }
+}

@@ -1,0 +1,6 @@
+namespace ObvaRen.Entities.PrimaryEntities.MELDERIX
+{
+    public abstract class MelderixHierarchyEntityBase : MelderixEntityBase
+    {
+    }
+}
