@@ -84,15 +84,15 @@ static class Bson
         return doc;
     }
 
-    /// <summary>A new instance with each plain member set, in the order that a load sets them.</summary>
+    /// <summary>A new instance with each member set, in the order that a load sets them.</summary>
     public static object Filled(Type type)
     {
         var value = Activator.CreateInstance(type)!;
         foreach (var member in BsonClassMap.LookupClassMap(type).AllMemberMaps)
         {
             if (member.IsReadOnly) continue;
-            var sample = Sample(member.MemberType, member.ElementName);
-            if (sample != null) member.Setter(value, sample);
+            // A member without a sample value is set to what it holds, as a load would set it.
+            member.Setter(value, Sample(member.MemberType, member.ElementName) ?? member.Getter(value));
         }
         return value;
     }

@@ -22,7 +22,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Arc
         /// </summary>
         public string? CompanyNr { get; set; }
         public List<BaseUrl> Urls { get; set; } = new List<BaseUrl>();
-        public List<BaseAddress>? Addresses { get; set; }
+        public List<Dalsalix.Zalvalor.Entities.BaseEntity.BaseAddress>? Addresses { get; set; }
         public List<PhoneDetail>? PhoneNumbers { get; set; }
         public List<EmailDetail>? Emails { get; set; }
         public int TotalEmployees { get; set; }

@@ -2,6 +2,8 @@ using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Entities.Series.Two.BaseEntity;
 using ObvaRen.Entities.Series.Two.BaseEntity.Extended;
 using ObvaRen.Entities.Series.Two.PrimaryEntities.UltimateCampaign;
+using Dalsalix.Zalvalor.Entities.BaseEntity;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.UltimateCampaign;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Arc
 {

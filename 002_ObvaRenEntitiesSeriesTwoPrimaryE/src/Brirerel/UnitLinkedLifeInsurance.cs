@@ -1,6 +1,7 @@
 using System;
 using ObvaRen.Entities.Series.Two.Workflow;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using Dalsalix.Zalvalor.Entities.Workflow;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Brirerel
 {

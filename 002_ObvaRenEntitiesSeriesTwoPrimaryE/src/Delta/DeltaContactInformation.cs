@@ -2,6 +2,7 @@ using ObvaRen.Entities.Series.Two.PrimaryEntities.UltimateCampaign;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.UltimateCampaign;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Delta
 {

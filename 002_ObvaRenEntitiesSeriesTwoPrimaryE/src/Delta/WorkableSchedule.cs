@@ -1,5 +1,6 @@
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System.Collections.Generic;
+using ObvaRen.Entities.PrimaryEntities.Delta;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Delta
 {

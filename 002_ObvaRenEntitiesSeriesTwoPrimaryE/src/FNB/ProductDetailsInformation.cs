@@ -1,6 +1,7 @@
 using ObvaRen.Entities.Series.Two.PrimaryEntities.FNB.Enums;
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.FNB;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.FNB
 {

@@ -17,11 +17,11 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         /// </summary>
         public HotelPricingItem()
         {
-            RoomType = new IDMItemType();
-            ServiceType = new IDMItemType();
-            BedType = new IDMItemType();
-            ViewType = new IDMItemType();
-            Facilities = new List<IDMItemType>();
+            RoomType = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
+            ServiceType = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
+            BedType = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
+            ViewType = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
+            Facilities = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType>();
             FileIds = new List<string>();
             RoomTaxList = new List<IDMServiceTax>();
             FreeOfCharge = new FreeOfChargePolicy();
@@ -31,9 +31,9 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
 
         public string PricingCategory { get; set; }
 
-        public IDMItemType RoomType { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType RoomType { get; set; }
 
-        public IDMItemType ServiceType { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType ServiceType { get; set; }
 
         public int NumberOfRoom { get; set; }
 
@@ -41,9 +41,9 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
 
         public int MaxPerson { get; set; }
 
-        public IDMItemType ViewType { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType ViewType { get; set; }
 
-        public List<IDMItemType> Facilities { get; set; }
+        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> Facilities { get; set; }
 
         public string Currency { get; set; }
 
@@ -75,7 +75,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
 
         public FreeOfChargePolicy FreeOfCharge { get; set; }
 
-        public IDMItemType BedType { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType BedType { get; set; }
 
         /// <summary>
         /// TotalBeds is stored as given and is not derived from BedType or CapacityOfRoom.

@@ -23,9 +23,9 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
     [BsonIgnoreExtraElements]
     public class ServiceExperience : EntityBase
     {
-        public BasicInformation BasicInformation { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation BasicInformation { get; set; }
         public Area Location { get; set; }
-        public ContactInfoDetail ContactInformation { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.ContactInfoDetail ContactInformation { get; set; }
         public Information Information { get; set; }
         public ServiceCommission Commission { get; set; }
         public string Status { get; set; }
@@ -35,8 +35,8 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         public bool IsAddedByEnquiry { get; set; }
         public double MinimumConsumptionAmount { get; set; }
         public string InvitationId { get; set; }
-        public IDMItemType ExperienceType { get; set; }
-        public List<IDMItemType> ActivityTypes { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType ExperienceType { get; set; }
+        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> ActivityTypes { get; set; }
         public bool IsCompleted { get; set; }
         public string MapImageId { get; set; }
         public int PhysicalDifficultyLevel { get; set; }
@@ -62,13 +62,13 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         /// </summary>
         public ServiceExperience()
         {
-            BasicInformation = new BasicInformation();
-            ContactInformation = new ContactInfoDetail();
+            BasicInformation = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation();
+            ContactInformation = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.ContactInfoDetail();
             Information = new Information();
             Location = new Area();
             Commission = new ServiceCommission();
-            ExperienceType = new IDMItemType();
-            ActivityTypes = new List<IDMItemType>();
+            ExperienceType = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
+            ActivityTypes = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType>();
             CertificateFileIds = new List<string>();
             FileIds = new List<string>();
             PreferredFiles = new List<PreferredFile>();
@@ -82,9 +82,9 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
     [BsonIgnoreExtraElements]
     public class ServiceVendor : EntityBase
     {
-        public BasicInformation BasicInformation { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation BasicInformation { get; set; }
         public Area Location { get; set; }
-        public ContactInfoDetail ContactInformation { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.ContactInfoDetail ContactInformation { get; set; }
         public List<VehicleInfo> AvailableVehicles { get; set; }
         public int NumberOfVehicles { get; set; }
         public ServiceCommission Commission { get; set; }
@@ -108,9 +108,9 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         /// </summary>
         public ServiceVendor()
         {
-            BasicInformation = new BasicInformation();
+            BasicInformation = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation();
             Location = new Area();
-            ContactInformation = new ContactInfoDetail();
+            ContactInformation = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.ContactInfoDetail();
             AvailableVehicles = new List<VehicleInfo>();
             Commission = new ServiceCommission();
             GuideInfo = new GuideInfo();
@@ -157,9 +157,9 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
     [BsonIgnoreExtraElements]
     public class Transportation : EntityBase
     {
-        public BasicInformation BasicInformation { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation BasicInformation { get; set; }
         public string Title { get; set; }
-        public IDMItemType Type { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType Type { get; set; }
         public int SeatingCapacity { get; set; }
         public string SeatingCapacityUnit { get; set; }
         public int LuggageCapacity { get; set; }
@@ -190,8 +190,8 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         /// </summary>
         public Transportation()
         {
-            BasicInformation = new BasicInformation();
-            Type = new IDMItemType();
+            BasicInformation = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation();
+            Type = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
             Facilities = new List<string>();
             FileIds = new List<string>();
             CertificateFileIds = new List<string>();

@@ -18,10 +18,10 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         public PlanServiceInfo()
         {
             Types = new List<string>();
-            Accessories = new List<IDMItemType>();
-            CuisineTypes = new List<IDMItemType>();
-            ExperienceType = new IDMItemType();
-            ExperienceActivityTypes = new List<IDMItemType>();
+            Accessories = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType>();
+            CuisineTypes = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType>();
+            ExperienceType = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
+            ExperienceActivityTypes = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType>();
             FreeOfCharge = new FreeOfChargePolicy();
         }
 
@@ -32,13 +32,13 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
 
         public string MapImageId { get; set; }
         
-        public IDMItemType ExperienceType { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType ExperienceType { get; set; }
 
-        public List<IDMItemType> ExperienceActivityTypes { get; set; }
+        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> ExperienceActivityTypes { get; set; }
 
-        public List<IDMItemType> Accessories { get; set; }
+        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> Accessories { get; set; }
 
-        public List<IDMItemType> CuisineTypes { get; set; }
+        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> CuisineTypes { get; set; }
 
         public bool HasCorkageCharge { get; set; }
 

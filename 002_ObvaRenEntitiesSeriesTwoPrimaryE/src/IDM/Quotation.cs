@@ -3,6 +3,7 @@ using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
 {

@@ -150,7 +150,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         public string Name { get; set; }
         public Area Location { get; set; }
         public int MaximumCapacity { get; set; }
-        public IDMItemType ExperienceType { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType ExperienceType { get; set; }
         public string Email { get; set; }
         public string PhoneNumber { get; set; }
         public string Website { get; set; }

@@ -25,7 +25,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.JobPortal
         public int ApplicationStatus { get; set; }
         public string CandidateId { get; set; }
         public string CandidateName { get; set; }
-        public ProjectJobApplicationPartial JobApplications { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.JobPortal.Views.ProjectJobApplicationPartial JobApplications { get; set; }
         public string ApplicationSource { get; set; }
         /// <summary>
         /// Defaults to an empty ApplicationSources on every new instance.

@@ -1,5 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
-using ObvaRen.Entities.Series.Two.PrimaryEntities.OBTADEX.Constants;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.OBTADEX.Constants;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.OBTADEX

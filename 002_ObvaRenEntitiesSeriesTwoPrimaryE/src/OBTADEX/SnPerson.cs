@@ -4,6 +4,7 @@ using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.UltimateCampaign;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.OBTADEX
 {

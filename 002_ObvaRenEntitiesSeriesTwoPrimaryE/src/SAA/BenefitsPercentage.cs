@@ -1,6 +1,7 @@
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.SAA;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SAA
 {

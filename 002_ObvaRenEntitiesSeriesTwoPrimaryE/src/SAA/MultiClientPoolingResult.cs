@@ -2,6 +2,7 @@ using ObvaRen.Genesis.Framework.PDS.Entity;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Reflection;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.SAA;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SAA;
 

@@ -5,6 +5,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Reflection;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.SAA;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SAA
 {

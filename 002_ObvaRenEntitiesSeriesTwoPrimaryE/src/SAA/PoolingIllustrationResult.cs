@@ -4,6 +4,7 @@ using MongoDB.Bson;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Reflection;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.SAA;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SAA
 {

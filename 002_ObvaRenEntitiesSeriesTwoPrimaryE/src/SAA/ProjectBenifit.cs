@@ -1,3 +1,5 @@
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.SAA;
+
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SAA
 {
     using MongoDB.Bson.Serialization.Attributes;

@@ -31,7 +31,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity
         /// <summary>
         /// May be null when no notes exist.
         /// </summary>
-        public List<LIM.Note> Notes { get; set; }
+        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.LIM.Note> Notes { get; set; }
         public int DeleteZoneCount { get; set; }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.StorageService;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.StorageService
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.StorageService;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.StorageService
 {

@@ -109,7 +109,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Torvera
     }
 
     [MongoDB.Bson.Serialization.Attributes.BsonIgnoreExtraElementsAttribute]
-    public class TorveraLead : BasePersonExtended, PrimaryEntities.UltimateCampaign.IArcCampaignRecipient
+    public class TorveraLead : BasePersonExtended, Dalsalix.Zalvalor.Entities.PrimaryEntities.UltimateCampaign.IArcCampaignRecipient
     {
         public DateTime? MarriedSince { get; set; }
         public string MonthOfBirth { get; set; }
@@ -175,7 +175,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Torvera
     }
 
     [MongoDB.Bson.Serialization.Attributes.BsonIgnoreExtraElementsAttribute]
-    public class WelbelixClientContact : ObvaRen.Entities.Series.Two.BaseEntity.BaseThing
+    public class WelbelixClientContact : Dalsalix.Zalvalor.Entities.BaseEntity.BaseThing
     {
         /// <summary>
         /// Defaults to the UTC time the object is created, which also applies when an older

@@ -4,6 +4,7 @@ using ObvaRen.Entities.PrimaryEntities.Delta.Articlestamm;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 
 namespace ObvaRen.Entities
 {

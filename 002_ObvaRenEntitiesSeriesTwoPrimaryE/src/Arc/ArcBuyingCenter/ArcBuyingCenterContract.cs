@@ -1,5 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc.ArcBuyingCenter;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Arc.ArcBuyingCenter
 {

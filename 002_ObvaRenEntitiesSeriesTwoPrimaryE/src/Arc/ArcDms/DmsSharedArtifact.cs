@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc.ArcDms;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Arc.ArcDms
 {

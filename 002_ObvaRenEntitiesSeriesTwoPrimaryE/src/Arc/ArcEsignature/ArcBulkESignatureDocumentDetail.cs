@@ -1,5 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc.ArcEsignature;
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Arc.ArcEsignature;
 [BsonIgnoreExtraElements]
 public class BulkESignatureDocument : EntityBase

@@ -1,5 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Entities.Series.Two.BaseEntity;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc.ArcMarketplace;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Arc.ArcMarketplace;
 

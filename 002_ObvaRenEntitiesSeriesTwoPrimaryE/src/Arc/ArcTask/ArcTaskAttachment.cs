@@ -1,4 +1,5 @@
 using ObvaRen.Entities.Series.Two.BaseEntity;
+using Dalsalix.Zalvalor.Entities.BaseEntity;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Arc.ArcTask;
 

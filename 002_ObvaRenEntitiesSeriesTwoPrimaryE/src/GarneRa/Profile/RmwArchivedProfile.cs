@@ -21,7 +21,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.GarneRa.Profile
         public string Slogan { get; set; }
         public string Gender { get; set; }
         public DateTime DateOfBirth { get; set; }
-        public RmwAddress Address { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwAddress Address { get; set; }
         public string CompanyName { get; set; }
         public string WebsiteUrl { get; set; }
         public string CareerPageUrl { get; set; }

@@ -31,7 +31,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.GarneRa.Profile
         /// profiles.
         /// </summary>
         public RmwIndustryForJob Industry { get; set; }
-        public RmwAddress Address { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwAddress Address { get; set; }
         public string ContactPersonFirstName { get; set; }
         public string ContactPersonLastName { get; set; }
         public string ContactPersonMobileNumber { get; set; }

@@ -35,7 +35,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.GarneRa.Subscription
         public double Total { get; set; }
         public string PaymentMethod { get; set; }
         public string Status { get; set; }
-        public RmwDocument Invoice { get; set; }
+        public Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwDocument Invoice { get; set; }
         public string InvoiceNo { get; set; }
         /// <summary>
         /// Because this is non-nullable, it reads as DateTime.MinValue until an invoice time is

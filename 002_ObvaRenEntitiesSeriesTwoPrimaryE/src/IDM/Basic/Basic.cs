@@ -1,6 +1,7 @@
 using MongoDB.Bson.Serialization.Attributes;
 using System;
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM.Basic
 {

@@ -1,3 +1,4 @@
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.JobPortal.Views;
 using ObvaRen.Entities.Series.Two.JobPortal;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.JobPortal.Views

@@ -1,6 +1,7 @@
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.Nordator;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Nordator.NordatorApplicant;
 

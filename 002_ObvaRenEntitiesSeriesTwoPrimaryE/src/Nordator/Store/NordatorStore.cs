@@ -1,6 +1,7 @@
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using ObvaRen.Entities.Series.Two.PrimaryEntities.Nordator.Store.Models;
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.Nordator;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Nordator.Store
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System.ComponentModel.DataAnnotations;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.ProductLab.GenCms;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.ProductLab.GenCms
 {

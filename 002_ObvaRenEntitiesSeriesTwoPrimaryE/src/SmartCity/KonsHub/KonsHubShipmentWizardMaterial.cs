@@ -1,3 +1,5 @@
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.KonsHub;
+
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.KonsHub
 {
     /// <summary>

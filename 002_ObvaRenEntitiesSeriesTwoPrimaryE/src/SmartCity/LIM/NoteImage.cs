@@ -1,3 +1,5 @@
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.LIM;
+
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.LIM
 {
     /// <summary>

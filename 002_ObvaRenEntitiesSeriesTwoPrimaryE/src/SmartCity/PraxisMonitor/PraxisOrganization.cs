@@ -1,5 +1,6 @@
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using MongoDB.Bson.Serialization.Attributes;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.PraxisMonitor;
 

@@ -1,6 +1,7 @@
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.PraxisMonitor.Shared;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.PraxisMonitor;
 

@@ -1,3 +1,5 @@
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.Nordator;
+
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Nordator.Store.Models
 {
     /// <summary>

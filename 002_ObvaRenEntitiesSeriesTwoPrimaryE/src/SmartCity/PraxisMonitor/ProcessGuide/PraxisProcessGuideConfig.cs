@@ -1,5 +1,6 @@
 using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.PraxisMonitor.Task;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor.ProcessGuide;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.PraxisMonitor.ProcessGuide;
 

@@ -1,4 +1,5 @@
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Arc;
 
 namespace Dalsalix.Zalvalor.Entities.BaseEntity;
 

@@ -7,6 +7,7 @@ namespace Dalsalix.Zalvalor.Entities.Workflow;
 
 public partial class ApplicationProcess : EntityBase, IWorkflowEntity
 { 
+    public bool Completed { get; set; }
 	
     /// <summary>
     /// This part of the partial class holds the third- and fourth-applicant fields plus the

@@ -4,6 +4,7 @@ namespace Dalsalix.Zalvalor.Entities.Workflow;
 
 public partial class ApplicationProcessVTwo:EntityBase, IWorkflowEntity
 {
+    public bool Completed { get; set; }
     /// <summary>
     /// Each "Is" flag is independent of the detail fields that follow it. Clearing the flag does
     /// not clear those fields, so readers must check the flag before trusting them.

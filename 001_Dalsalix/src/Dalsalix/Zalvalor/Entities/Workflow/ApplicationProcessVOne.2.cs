@@ -4,6 +4,7 @@ namespace Dalsalix.Zalvalor.Entities.Workflow
 {
     public partial class ApplicationProcessVOne : EntityBase, IWorkflowEntity
     {
+        public bool Completed { get; set; }
         /// <summary>
         /// Each DateTime here is a non-nullable value type. A date never filled in stays at
         /// DateTime.MinValue and is persisted as that value, so code that reads these fields must

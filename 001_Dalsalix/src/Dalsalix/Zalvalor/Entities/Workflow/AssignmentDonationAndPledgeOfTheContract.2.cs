@@ -6,6 +6,7 @@ namespace Dalsalix.Zalvalor.Entities.Workflow;
 
 public partial class AssignmentDonationAndPledgeOfTheContract : EntityBase, IWorkflowEntity
 {
+    public bool Completed { get; set; }
     /// <summary>
     /// Each fund is kept as a bool and a string. Nothing here ties the two together, so the string
     /// may hold text while the bool is false, and the reverse. The fund numbers skip values, such

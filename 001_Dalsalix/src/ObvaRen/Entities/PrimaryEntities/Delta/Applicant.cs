@@ -1,5 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.PlatformDataService;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.PlatformDataService;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 
 namespace ObvaRen.Entities.PrimaryEntities.Delta
 {

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using ObvaRen.Entities.PrimaryEntities.Delta.Articlestamm;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 
 namespace ObvaRen.Entities.PrimaryEntities.Delta
 {

@@ -1,3 +1,4 @@
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 namespace ObvaRen.Entities.PrimaryEntities.Delta;
 
 /// <summary>

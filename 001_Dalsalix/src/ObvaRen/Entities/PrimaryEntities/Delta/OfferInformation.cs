@@ -2,6 +2,7 @@ using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 
 namespace ObvaRen.Entities.PrimaryEntities.Delta
 {

@@ -3,6 +3,8 @@ using ObvaRen.Genesis.Framework.PDS.Entity;
 using ObvaRen.Genesis.Framework.Services.CommonModel;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.DigitalSignage;
 using ObvaRen.Genesis.Framework.PDS;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage;
 
 namespace ObvaRen.Entities.PrimaryEntities.Delta
 {

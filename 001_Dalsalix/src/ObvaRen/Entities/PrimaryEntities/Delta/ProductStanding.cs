@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.DigitalSignage;
 using ObvaRen.Genesis.Framework.Attribute;
 using ObvaRen.Genesis.Framework.Services.CommonModel;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 
 namespace ObvaRen.Entities.PrimaryEntities.Delta
 {

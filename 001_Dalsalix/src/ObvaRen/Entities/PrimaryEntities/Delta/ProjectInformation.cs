@@ -2,6 +2,7 @@ using ObvaRen.Entities.PrimaryEntities.Delta.Project;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 
 namespace ObvaRen.Entities.PrimaryEntities.Delta
 {

@@ -1,6 +1,7 @@
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 
 namespace ObvaRen.Entities.PrimaryEntities.Delta
 {

@@ -1,4 +1,5 @@
 using ObvaRen.Entities.PrimaryEntities.Delta;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 
 namespace ObvaRen.Entities.PrimaryEntities.EnterpriseCRM;
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.OBTADEX;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.OBTADEX;
 
 namespace ObvaRen.Entities.PrimaryEntities.IXBEREL
 {

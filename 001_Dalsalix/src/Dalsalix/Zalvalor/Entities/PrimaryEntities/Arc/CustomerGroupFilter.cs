@@ -1,5 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Arc;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc
 {
@@ -60,7 +61,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc
         /// <summary>
         /// Fully qualified because ReplyTo lives in another namespace; it starts as an empty list.
         /// </summary>
-        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.UltimateCampaign.ReplyTo> ReplyTo { get; set; } = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.UltimateCampaign.ReplyTo>();
+        public List<ObvaRen.Entities.Series.Two.PrimaryEntities.UltimateCampaign.ReplyTo> ReplyTo { get; set; } = new List<ObvaRen.Entities.Series.Two.PrimaryEntities.UltimateCampaign.ReplyTo>();
         public SegmentationCriteriaString CampaignStatus { get; set; }
         public SegmentationCriteriaString RecipientStatus { get; set; }
         public PreviousCampaignAnalyticsFilter PreviousCampaignAnalyticsFilter { get; set; }

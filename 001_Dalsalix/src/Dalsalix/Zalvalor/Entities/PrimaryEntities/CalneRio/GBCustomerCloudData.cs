@@ -1,5 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.CustomerCloud;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.CustomerCloud;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.CalneRio
 {

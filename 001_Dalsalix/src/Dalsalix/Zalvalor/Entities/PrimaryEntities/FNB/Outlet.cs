@@ -1,6 +1,7 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.DigitalSignage;
 using System.ComponentModel.DataAnnotations;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.FNB
 {

@@ -1,6 +1,7 @@
 using MongoDB.Bson.Serialization.Attributes;
 using System;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Giraffe;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Giraffe
 {

@@ -1,6 +1,8 @@
 using MongoDB.Bson.Serialization.Attributes;
 using System;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Giraffe;
+using ObvaRen.Entities;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Giraffe
 {

@@ -1,5 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using System;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Giraffe;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Giraffe
 {

@@ -1,5 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Zalvalor.Entities.JobPortal;
+using ObvaRen.Entities.Series.Two.JobPortal;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.JobPortal.Views;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;

@@ -1,4 +1,3 @@
-using Dalsalix.Zalvalor.Entities.JobPortal;
 using System.Collections.Generic;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.JobPortal;

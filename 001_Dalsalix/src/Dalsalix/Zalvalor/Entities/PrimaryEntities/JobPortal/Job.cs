@@ -1,5 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Zalvalor.Entities.JobPortal;
+using ObvaRen.Entities.Series.Two.JobPortal;
 using System;
 using System.Collections.Generic;
 
@@ -10,7 +10,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.JobPortal
     /// read.
     /// </summary>
     [BsonIgnoreExtraElements]
-    public class Job : Dalsalix.Zalvalor.Entities.JobPortal.Profile
+    public class Job : ObvaRen.Entities.Series.Two.JobPortal.Profile
     {
         public EmployerPartial EmployerPartial { get; set; }
         public string Title { get; set; }

@@ -1,7 +1,7 @@
 using System;
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
-using Dalsalix.Zalvalor.Entities.JobPortal;
+using ObvaRen.Entities.Series.Two.JobPortal;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.JobPortal
 {

@@ -1,5 +1,4 @@
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Zalvalor.Entities.JobPortal;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.JobPortal;
 

@@ -1,6 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
-using Dalsalix.Zalvalor.Entities.JobPortal;
+using ObvaRen.Entities.Series.Two.JobPortal;
 using System;
 using System.Collections.Generic;
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Entities.PrimaryEntities.LORROVEX.Common;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.LORROVEX;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.LORROVEX
 {

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.Magnethub;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Magnethub;
 
 
 

@@ -1,5 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Magnethub;
 
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Magnethub

@@ -2,6 +2,7 @@ using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Magnethub;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Magnethub
 {

@@ -1,6 +1,7 @@
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Nordero;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Nordero;
 /// <summary>

@@ -1,6 +1,7 @@
 using MongoDB.Bson.Serialization.Attributes;
 using System;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.OBTADEX;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.OBTADEX;
 

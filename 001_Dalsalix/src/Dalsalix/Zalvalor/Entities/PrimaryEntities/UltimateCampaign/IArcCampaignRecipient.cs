@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.UltimateCampaign;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.UltimateCampaign
 {

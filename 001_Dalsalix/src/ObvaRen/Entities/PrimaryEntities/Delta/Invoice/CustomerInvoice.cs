@@ -2,6 +2,7 @@ using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Entities.PrimaryEntities.Delta.Articlestamm;
 using ObvaRen.Entities.PrimaryEntities.Delta.Project;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 
 namespace ObvaRen.Entities.PrimaryEntities.Delta.Invoice
 {

@@ -1,4 +1,5 @@
 using ObvaRen.Entities.PrimaryEntities.Delta.Employee;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 
 namespace ObvaRen.Entities.PrimaryEntities.Delta.Payroll
 {

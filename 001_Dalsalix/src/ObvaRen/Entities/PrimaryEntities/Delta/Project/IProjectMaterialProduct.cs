@@ -1,6 +1,7 @@
 using ObvaRen.Entities.PrimaryEntities.Delta.Articlestamm;
 using System;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 
 namespace ObvaRen.Entities.PrimaryEntities.Delta.Project;
 

@@ -1,5 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.PlatformDataService;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.PlatformDataService;
 
 namespace ObvaRen.Entities.PrimaryEntities.ProductLab.LoyaltyApp
 {

@@ -1,5 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.OBTADEX;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.OBTADEX;
 
 namespace ObvaRen.Entities.PrimaryEntities.SmartCity.MOVEit
 {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.BaseEntity;
 
 namespace ObvaRen.Entities.Series.Two.BaseEntity;
 

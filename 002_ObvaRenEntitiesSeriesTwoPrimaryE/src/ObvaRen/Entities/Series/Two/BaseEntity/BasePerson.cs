@@ -1,6 +1,7 @@
 using ObvaRen.Entities.Series.Two.PrimaryEntities.Arc;
 using System;
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.BaseEntity;
 
 namespace ObvaRen.Entities.Series.Two.BaseEntity;
 

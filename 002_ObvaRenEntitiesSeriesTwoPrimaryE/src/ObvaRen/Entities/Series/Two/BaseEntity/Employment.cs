@@ -1,4 +1,5 @@
 using System;
+using Dalsalix.Zalvalor.Entities.BaseEntity;
 
 namespace ObvaRen.Entities.Series.Two.BaseEntity;
 

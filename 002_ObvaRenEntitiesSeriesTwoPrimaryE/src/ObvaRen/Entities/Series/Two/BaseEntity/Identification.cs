@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.BaseEntity;
 
 namespace ObvaRen.Entities.Series.Two.BaseEntity;
 

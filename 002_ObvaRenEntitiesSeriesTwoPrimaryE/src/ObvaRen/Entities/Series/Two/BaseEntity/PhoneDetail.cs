@@ -1,3 +1,5 @@
+using Dalsalix.Zalvalor.Entities.BaseEntity;
+
 namespace ObvaRen.Entities.Series.Two.BaseEntity;
 
 /// <summary>

@@ -1,6 +1,7 @@
 namespace ObvaRen.Entities.Series.Two.Workflow
 {
     using Genesis.Framework.PDS.Entity;
+    using Dalsalix.Zalvalor.Entities.Workflow;
 
     /// <summary>
     /// Form data for an additional-contribution workflow step. Every answer is stored as text,

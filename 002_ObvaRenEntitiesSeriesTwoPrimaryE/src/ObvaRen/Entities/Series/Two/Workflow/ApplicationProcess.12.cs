@@ -1,6 +1,7 @@
 using MongoDB.Bson.Serialization.Attributes;
 using System.ComponentModel.DataAnnotations;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using Dalsalix.Zalvalor.Entities.Workflow;
 namespace ObvaRen.Entities.Series.Two.Workflow
 {
     public partial class ApplicationProcess: EntityBase, IWorkflowEntity

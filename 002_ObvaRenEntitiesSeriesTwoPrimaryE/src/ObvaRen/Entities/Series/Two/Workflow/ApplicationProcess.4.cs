@@ -1,5 +1,6 @@
 using System;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using Dalsalix.Zalvalor.Entities.Workflow;
 
 
 namespace ObvaRen.Entities.Series.Two.Workflow

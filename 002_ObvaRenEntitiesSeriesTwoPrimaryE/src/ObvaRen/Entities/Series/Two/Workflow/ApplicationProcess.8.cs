@@ -3,6 +3,7 @@ using ObvaRen.Genesis.Framework.PDS.Entity;
 using ObvaRen.Entities.Series.Two.Workflow;
 using System;
 using System.ComponentModel.DataAnnotations;
+using Dalsalix.Zalvalor.Entities.Workflow;
 
 
 namespace ObvaRen.Entities.Series.Two.Workflow

@@ -1,5 +1,6 @@
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
+using Dalsalix.Zalvalor.Entities.Workflow;
 
 namespace ObvaRen.Entities.Series.Two.Workflow
 {

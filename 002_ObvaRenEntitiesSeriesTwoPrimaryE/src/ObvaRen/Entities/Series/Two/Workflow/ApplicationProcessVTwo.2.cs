@@ -1,4 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
+using Dalsalix.Zalvalor.Entities.Workflow;
 
 namespace ObvaRen.Entities.Series.Two.Workflow
 {

@@ -1,4 +1,5 @@
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using Dalsalix.Zalvalor.Entities.Workflow;
 
 namespace ObvaRen.Entities.Series.Two.Workflow
 {

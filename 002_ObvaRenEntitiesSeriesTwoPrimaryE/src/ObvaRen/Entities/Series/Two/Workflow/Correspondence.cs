@@ -2,6 +2,7 @@ using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 using System.ComponentModel.DataAnnotations;
+using Dalsalix.Zalvalor.Entities.Workflow;
 
 namespace ObvaRen.Entities.Series.Two.Workflow
 {

@@ -1,4 +1,5 @@
 using System;
+using Dalsalix.Zalvalor.Entities.Workflow;
 
 namespace ObvaRen.Entities.Series.Two.Workflow
 {

@@ -1,6 +1,7 @@
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System.ComponentModel.DataAnnotations.Schema;
+using Dalsalix.Zalvalor.Entities.Workflow;
 
 namespace ObvaRen.Entities.Series.Two.Workflow
 {

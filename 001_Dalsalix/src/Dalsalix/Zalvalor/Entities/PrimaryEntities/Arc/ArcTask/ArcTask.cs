@@ -2,6 +2,7 @@ using MongoDB.Bson;
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.Entities.BaseEntity;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Arc;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc.ArcTask
 {

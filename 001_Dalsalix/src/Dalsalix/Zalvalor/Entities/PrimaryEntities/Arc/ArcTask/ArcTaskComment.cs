@@ -1,5 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.Entities.BaseEntity;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.Arc;
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc.ArcTask
 {
     /// <summary>

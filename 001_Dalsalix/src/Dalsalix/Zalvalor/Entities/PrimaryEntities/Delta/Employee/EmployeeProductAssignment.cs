@@ -1,3 +1,4 @@
+using ObvaRen.Entities.PrimaryEntities.Delta;
 
 using MongoDB.Bson.Serialization.Attributes;
 using System.ComponentModel.DataAnnotations;

@@ -1,4 +1,4 @@
-using Dalsalix.Zalvalor.Entities.JobPortal;
+using ObvaRen.Entities.Series.Two.JobPortal;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.JobPortal.Views
 {

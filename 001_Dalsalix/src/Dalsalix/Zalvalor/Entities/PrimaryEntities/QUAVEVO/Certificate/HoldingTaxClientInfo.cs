@@ -24,5 +24,5 @@ public class HoldingTaxClientInfo : EntityBase
     /// <summary>
     /// Supporting documents uploaded by the taxpayer.
     /// </summary>
-    public List<QuavevoDocument> TaxpayerDocuments { get; set; }
+    public List<ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument> TaxpayerDocuments { get; set; }
 }

@@ -58,7 +58,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Certificate
 
         public string DeathReasonDetails { get; set; }
 
-        public List<QuavevoDocument> PersonalDocuments { get; set; }
+        public List<ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument> PersonalDocuments { get; set; }
 
         public string CertificateLanguage { get; set; }
 
@@ -74,7 +74,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Certificate
         /// </summary>
         public bool IsAddressSame { get; set; }
 
-        public List<QuavevoDocument> AddressVerificationDocuments { get; set; } 
+        public List<ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument> AddressVerificationDocuments { get; set; } 
 
         public QuavevoRelative Spouse { get; set; }
 

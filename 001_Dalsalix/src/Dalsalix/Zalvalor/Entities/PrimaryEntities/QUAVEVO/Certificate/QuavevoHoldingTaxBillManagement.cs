@@ -29,9 +29,9 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Certificate
         /// BillPaymentProfDocuments holds proof of payment; BillProfDocuments holds the bill
         /// itself.
         /// </summary>
-        public List<QuavevoDocument> BillPaymentProfDocuments { get; set; }
+        public List<ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument> BillPaymentProfDocuments { get; set; }
 
-        public List<QuavevoDocument> BillProfDocuments { get; set; }
+        public List<ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument> BillProfDocuments { get; set; }
 
         public QuavevoPaymentInformation PaymentInfo { get; set; }
 

@@ -1,5 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using System;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Clm
 {

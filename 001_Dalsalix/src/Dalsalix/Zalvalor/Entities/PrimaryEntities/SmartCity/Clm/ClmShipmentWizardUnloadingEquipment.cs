@@ -1,6 +1,8 @@
 using MongoDB.Bson.Serialization.Attributes;
 using System;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.Clm;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Clm
 {

@@ -1,3 +1,5 @@
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity;
+
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Clm
 {
     /// <summary>

@@ -1,6 +1,9 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Clm;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.Clm;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.KonsHub;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.KonsHub;
 

@@ -1,3 +1,6 @@
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.Clm;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.KonsHub;
+
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.KonsHub
 {
     /// <summary>

@@ -1,5 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Clm;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.KonsHub;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.KonsHub
 {

@@ -1,6 +1,7 @@
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Entities.PrimaryEntities.SmartCity.MOVEit;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.LIM
 {

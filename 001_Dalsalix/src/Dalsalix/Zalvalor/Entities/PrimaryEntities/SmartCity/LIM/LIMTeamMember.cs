@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Entities.PrimaryEntities.SmartCity.MOVEit;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.LIM
 {

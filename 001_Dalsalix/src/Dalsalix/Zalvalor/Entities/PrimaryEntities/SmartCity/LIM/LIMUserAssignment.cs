@@ -6,7 +6,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.LIM
     /// Only changes the type used for LIM assignments.
     /// </summary>
     [BsonIgnoreExtraElements]
-    public class LIMUserAssignment : ObvaRen.Entities.PrimaryEntities.SmartCity.MOVEit.BaseUserAssignment
+    public class LIMUserAssignment : ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.BaseUserAssignment
     {
 
     }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Entities.PrimaryEntities.SmartCity.MOVEit;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.LIM
 {

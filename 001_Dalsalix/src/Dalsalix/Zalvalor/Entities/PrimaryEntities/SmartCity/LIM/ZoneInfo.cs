@@ -1,3 +1,5 @@
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.LIM;
+
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.LIM;
 
 /// <summary>

@@ -11,12 +11,10 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.MOVEit
     {
         public long OldId { get; set; }
         public string? UuId { get; set; }
-        public DateTime CreatedAtMobile { get; set; }
         /// <summary>
         /// The mobile timestamps are set by the device, and CreatedAt and UpdatedAt by the server.
         /// The two may differ.
         /// </summary>
-        public DateTime UpdatedAtMoblie { get; set; }
         public DateTime CreatedAt { get; set; }
         public DateTime UpdatedAt { get; set; }
     }

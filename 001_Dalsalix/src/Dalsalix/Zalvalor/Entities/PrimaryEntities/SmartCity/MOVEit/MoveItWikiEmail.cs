@@ -1,5 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.MOVEit
 {

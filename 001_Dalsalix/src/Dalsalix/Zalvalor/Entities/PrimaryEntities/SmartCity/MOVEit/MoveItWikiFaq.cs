@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.MOVEit
 {

@@ -1,4 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.MOVEit
 {

@@ -2,7 +2,7 @@ using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor.OpenItem;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor.Shared;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.Veldedor;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor;
 

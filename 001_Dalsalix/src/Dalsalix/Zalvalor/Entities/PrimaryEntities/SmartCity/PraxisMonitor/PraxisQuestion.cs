@@ -1,4 +1,5 @@
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor.Shared;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.PraxisMonitor;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor;
 

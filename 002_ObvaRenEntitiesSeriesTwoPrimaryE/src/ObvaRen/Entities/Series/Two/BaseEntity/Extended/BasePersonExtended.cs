@@ -1,5 +1,6 @@
 using ObvaRen.Entities.Series.Two.PrimaryEntities.Arc;
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.BaseEntity;
 
 namespace ObvaRen.Entities.Series.Two.BaseEntity.Extended;
 

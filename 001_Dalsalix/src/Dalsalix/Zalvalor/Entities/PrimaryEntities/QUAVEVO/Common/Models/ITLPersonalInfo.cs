@@ -1,3 +1,5 @@
+using ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models;
+
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Common.Models
 {
     /// <summary>

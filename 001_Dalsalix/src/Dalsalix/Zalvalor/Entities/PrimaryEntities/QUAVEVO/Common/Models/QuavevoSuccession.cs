@@ -1,4 +1,5 @@
 using System;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Common.Models;
 

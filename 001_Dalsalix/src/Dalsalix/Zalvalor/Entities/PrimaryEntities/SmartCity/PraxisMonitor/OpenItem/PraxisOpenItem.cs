@@ -2,7 +2,7 @@ using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor.Shared;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor.Task;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.TaskManagement;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.TaskManagement;
 using System;
 using System.Collections.Generic;
 

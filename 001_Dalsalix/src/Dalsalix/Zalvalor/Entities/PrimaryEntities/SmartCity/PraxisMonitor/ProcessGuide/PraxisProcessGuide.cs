@@ -3,7 +3,7 @@ using ObvaRen.Genesis.Framework.PDS.Entity;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor.LibraryModule;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor.OpenItem;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor.Shared;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.TaskManagement;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.TaskManagement;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.TaskManagement;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.TaskManagement;
 using System.Collections.Generic;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor.Task;

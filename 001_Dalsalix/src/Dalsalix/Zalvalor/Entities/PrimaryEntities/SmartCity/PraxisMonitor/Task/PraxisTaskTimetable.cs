@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.TaskManagement;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.TaskManagement;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PraxisMonitor.Task;
 

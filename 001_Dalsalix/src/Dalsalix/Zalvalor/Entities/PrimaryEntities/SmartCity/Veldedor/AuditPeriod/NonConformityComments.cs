@@ -1,5 +1,6 @@
 using System;
 using MongoDB.Bson.Serialization.Attributes;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.Veldedor;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor.AuditPeriod;
 

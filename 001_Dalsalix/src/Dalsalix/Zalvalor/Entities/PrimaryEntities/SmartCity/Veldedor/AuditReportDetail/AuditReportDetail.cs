@@ -4,6 +4,7 @@ using ObvaRen.Genesis.Framework.PDS.Entity;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor.AuditPeriod;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor.AuditReview;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.Veldedor;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor.AuditReportDetail;
 

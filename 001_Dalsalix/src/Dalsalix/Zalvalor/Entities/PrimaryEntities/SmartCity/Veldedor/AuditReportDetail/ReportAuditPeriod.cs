@@ -1,6 +1,7 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor.AuditPeriod;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.Veldedor;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor.AuditReportDetail;
 

@@ -2,6 +2,7 @@ using System;
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor.AuditReview;
 using System.Collections.Generic;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.Veldedor;
 
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor.AuditReportResult;

@@ -1,0 +1,6 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc.ArcBuyingCenter
+{
+    public class ArcBuyingCenterForecast
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc.ArcEsignature
+{
+    public class BulkESignatureSignatoryDetails
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models
+{
+    public class RmwEducationalQualification { }
+}

@@ -1,0 +1,6 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic
+{
+    public class IDMItemType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Magnethub
+{
+    public class ContactPersonInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Nordator
+{
+    public class Address
+    {
+    }
+}

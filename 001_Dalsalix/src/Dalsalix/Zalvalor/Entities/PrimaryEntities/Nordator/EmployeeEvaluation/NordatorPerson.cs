@@ -1,0 +1,6 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Nordator.EmployeeEvaluation
+{
+    public class NordatorPerson
+    {
+    }
+}

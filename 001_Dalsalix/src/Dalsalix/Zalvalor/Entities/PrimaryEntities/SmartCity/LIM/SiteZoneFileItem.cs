@@ -1,0 +1,8 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.LIM;
+
+/// <summary>
+/// A profile file of a zone.
+/// </summary>
+public class SiteZoneFileItem
+{
+}

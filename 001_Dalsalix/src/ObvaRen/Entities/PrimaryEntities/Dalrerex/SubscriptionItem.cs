@@ -1,0 +1,5 @@
+namespace ObvaRen.Entities.PrimaryEntities.Dalrerex;
+
+public class SubscriptionItem
+{
+}

@@ -1,0 +1,4 @@
+namespace ObvaRen.Entities.PrimaryEntities.Delta
+{
+    public class DeltaDocumentInfo { }
+}

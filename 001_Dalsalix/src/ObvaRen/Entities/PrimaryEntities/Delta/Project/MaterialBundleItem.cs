@@ -1,0 +1,4 @@
+namespace ObvaRen.Entities.PrimaryEntities.Delta.Project
+{
+    public class MaterialBundleItem { }
+}

@@ -1,0 +1,5 @@
+namespace ObvaRen.Entities.PrimaryEntities.Goal;
+
+public class CategoryTypeConfig
+{
+}

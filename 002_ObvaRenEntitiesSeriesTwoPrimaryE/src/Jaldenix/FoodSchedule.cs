@@ -1,0 +1,6 @@
+namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Jaldenix
+{
+    public class FoodSchedule
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SAA;
+
+public class Connection
+{
+}
