@@ -493,24 +493,20 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.PlatformDataService
         public double Amount { get; set; }
         public string ReferenceNo { get; set; }
 
-        public static Person Create(string createdBy, string language, string lastUpdatedBy, string tenantId, DateTime dob, string[] interests, string shortBio, string sex, string itemId)
+        public static Transaction Create(string createdBy, string language, string lastUpdatedBy, string tenantId, DateTime dob, string[] interests, string shortBio, string sex, string itemId)
         {
-            var person = new Person
+            var transaction = new Transaction
             {
                 CreateDate = DateTime.UtcNow,
                 CreatedBy = createdBy,
-                DateOfBirth = dob,
-                Interests = interests,
                 ItemId = itemId,
                 Language = language,
                 LastUpdateDate = DateTime.UtcNow,
                 LastUpdatedBy = lastUpdatedBy,
-                Sex = sex,
-                ShortBio = shortBio,
                 TenantId = tenantId,
             };
 
-            return person;
+            return transaction;
         }
     }
 

@@ -85,8 +85,8 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Security
             };
         }
         /// <summary>
-        /// Active is always set to true and Language to "EN", whatever is passed; Roles starts as
-        /// an empty array rather than null.
+        /// Language is always set to "EN", whatever is passed; Roles starts as an empty array rather
+        /// than null.
         /// </summary>
         public static User Create(string itemId, string userName, string password, string defaultPassword, string displayName, string phoneNumber, string email,
             bool active, bool emailVarified, string platform, string profileImageUrl, string createBy, string lastUpdatedBy, string tenantId,
@@ -94,7 +94,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Security
         {
             return new User
             {
-                Active = true,
+                Active = active,
                 CreateDate = createDate,
                 CreatedBy = createBy,
                 DisplayName = displayName,

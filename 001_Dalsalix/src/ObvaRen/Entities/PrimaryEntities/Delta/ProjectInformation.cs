@@ -77,7 +77,7 @@ namespace ObvaRen.Entities.PrimaryEntities.Delta
             if (dailyProject is null)
                 return;
 
-            dailyProject.LogisticPersonIds = logisticPersonIds;
+            dailyProject.LogisticPersonIds = dailyProject.LogisticPersonIds.Where(id => !logisticPersonIds.Contains(id)).ToList();
         }
 
         public List<string> GetProjectLogisticPersonIds() => _logisticPersonInformations.SelectMany(x => x.LogisticPersonIds).Distinct().ToList();

@@ -24,12 +24,12 @@ namespace ObvaRen.Entities.PrimaryEntities.MELDERIX.CashFlow.Output
         public decimal SocietyBill { get; set; } = 0;
         public decimal OtherBusinessExpense { get; set; } = 0;
         /// <summary>
-        /// Computed on every read and not stored as a settable value; it sums the listed
+        /// Computed on every read and not stored as a settable value; it sums all the
         /// categories.
         /// </summary>
         public decimal TotalOutflow
         {
-            get { return Purchases + LandOrPondOrShedRent + ShopOrGodownOrFactoryRent + Electricity + StaffSalary + TelephoneMobileInternet + TransportOrConveyance + GasAndWaterCharges + RepairAndMaintenance + DieselForGenerator + Marketing + LabourExpense + EquipmentRental + Tax + Entertainment + SocietyBill + OtherBusinessExpense; }
+            get { return Purchases + LandOrPondOrShedRent + ShopOrGodownOrFactoryRent + Rent + Electricity + StaffSalary + TelephoneMobileInternet + TransportOrConveyance + GasAndWaterCharges + RepairAndMaintenance + DieselForGenerator + Marketing + LabourExpense + EquipmentRental + Tax + Entertainment + SocietyBill + OtherBusinessExpense; }
         }
     }
 }
