@@ -22,14 +22,15 @@ public class BsonMappingTests
     [Fact]
     public void EveryEntityClassRoundTripsThroughBson()
     {
+        var classes = EntityClasses().ToList();
         var failures = new List<string>();
-        foreach (var type in EntityClasses())
+        foreach (var type in classes)
         {
             try
             {
-                var written = Bson.Write(Bson.Filled(type), type);
+                var written = Bson.Filled(type).ToBsonDocument(type);
                 var read = BsonSerializer.Deserialize(written, type);
-                var again = Bson.Write(read, type);
+                var again = read.ToBsonDocument(type);
                 if (!written.Equals(again))
                     failures.Add($"{type.FullName}: wrote {written} read back {again}");
             }
@@ -39,7 +40,7 @@ public class BsonMappingTests
             }
         }
         Assert.True(failures.Count == 0, $"{failures.Count} classes fail:\n" + string.Join("\n", failures));
-        Assert.Contains(typeof(SmsTemplate), EntityClasses());
+        Assert.Contains(typeof(SmsTemplate), classes);
     }
 
     [Fact]
@@ -74,14 +75,6 @@ static class Bson
             BsonSerializer.RegisterSerializer(new GuidSerializer(GuidRepresentation.Standard));
             done = true;
         }
-    }
-
-    public static BsonDocument Write(object value, Type type)
-    {
-        var doc = new BsonDocument();
-        using (var writer = new MongoDB.Bson.IO.BsonDocumentWriter(doc))
-            BsonSerializer.Serialize(writer, type, value);
-        return doc;
     }
 
     /// <summary>A new instance with each member set, in the order that a load sets them.</summary>

@@ -105,7 +105,10 @@ public class FactoryTests
         c.SharedUserIdList.Add("u2");
         c.Name = "x";
         Assert.Equal(("a", 2), (a.Name, a.SharedUserIdList.Count));
-        Assert.NotSame(a, new ObjectArtifact001 { Name = "a" }.Clone());
+        var old = new ObjectArtifact001 { Name = "a" };
+        var copy = old.Clone();
+        Assert.NotSame(old, copy);
+        Assert.Equal("a", copy.Name);
     }
 
     [Fact]
