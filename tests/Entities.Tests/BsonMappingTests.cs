@@ -3,6 +3,7 @@ using MongoDB.Bson;
 using MongoDB.Bson.Serialization;
 using MongoDB.Bson.Serialization.Attributes;
 using MongoDB.Bson.Serialization.Serializers;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage;
 using ObvaRen.Entities.Series.Two.Sms;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using Xunit;
@@ -41,6 +42,18 @@ public class BsonMappingTests
         }
         Assert.True(failures.Count == 0, $"{failures.Count} classes fail:\n" + string.Join("\n", failures));
         Assert.Contains(typeof(SmsTemplate), classes);
+    }
+
+    [Fact]
+    public void AMediaServerKeepsItsTimeZoneThroughBson()
+    {
+        var zone = TimeZoneInfo.CreateCustomTimeZone("Shop time", TimeSpan.FromHours(5.5), "Shop time", "Shop time");
+        var server = new MediaServer { ServerName = "lobby", ServerTimeZone = zone };
+
+        var read = BsonSerializer.Deserialize<MediaServer>(server.ToBsonDocument());
+
+        Assert.Equal("Shop time", read.ServerTimeZone.Id);
+        Assert.Equal(TimeSpan.FromHours(5.5), read.ServerTimeZone.BaseUtcOffset);
     }
 
     [Fact]

@@ -1,7 +1,10 @@
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage
 {
     using ObvaRen.Genesis.Framework.PDS.Entity;
+    using MongoDB.Bson;
+    using MongoDB.Bson.Serialization;
     using MongoDB.Bson.Serialization.Attributes;
+    using MongoDB.Bson.Serialization.Serializers;
     using System;
     using System.Collections.Generic;
 
@@ -41,10 +44,36 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage
         public IEnumerable<DisplaySchedule> DisplaySchedules { get; set; }
 
         /// <summary>
-        /// TimeZoneInfo is stored through the driver's default serializer for that type.
+        /// TimeZoneInfo is stored as its serialized string form.
         /// </summary>
+        [BsonSerializer(typeof(TimeZoneInfoSerializer))]
         public TimeZoneInfo ServerTimeZone { get; set; }
 
         public bool IsMarkedForDelete { get; set; }
+
+        private class TimeZoneInfoSerializer : SerializerBase<TimeZoneInfo>
+        {
+            public override TimeZoneInfo Deserialize(BsonDeserializationContext context, BsonDeserializationArgs args)
+            {
+                if (context.Reader.CurrentBsonType != BsonType.String)
+                {
+                    context.Reader.SkipValue();
+                    return null;
+                }
+                return TimeZoneInfo.FromSerializedString(context.Reader.ReadString());
+            }
+
+            public override void Serialize(BsonSerializationContext context, BsonSerializationArgs args, TimeZoneInfo value)
+            {
+                if (value == null)
+                {
+                    context.Writer.WriteNull();
+                }
+                else
+                {
+                    context.Writer.WriteString(value.ToSerializedString());
+                }
+            }
+        }
     }
 }
