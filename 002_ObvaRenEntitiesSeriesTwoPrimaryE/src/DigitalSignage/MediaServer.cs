@@ -51,7 +51,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage
 
         public bool IsMarkedForDelete { get; set; }
 
-        private class TimeZoneInfoSerializer : SerializerBase<TimeZoneInfo>
+        internal class TimeZoneInfoSerializer : SerializerBase<TimeZoneInfo>
         {
             public override TimeZoneInfo Deserialize(BsonDeserializationContext context, BsonDeserializationArgs args)
             {

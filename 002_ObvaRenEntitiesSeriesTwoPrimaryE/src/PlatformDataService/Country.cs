@@ -1,6 +1,7 @@
 using System;
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.PlatformDataService
 {
@@ -44,9 +45,9 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.PlatformDataService
         public long Population { get; set; }
         public double PopulationDensity { get; set; }
         /// <summary>
-        /// TimeZoneInfo is a framework type, so storing it depends on how the serializer is
-        /// configured to handle it.
+        /// TimeZoneInfo is stored as its serialized string form.
         /// </summary>
+        [BsonSerializer(typeof(MediaServer.TimeZoneInfoSerializer))]
         public TimeZoneInfo TimeZone { get; set; }
         public string DateFormat { get; set; }
     }
