@@ -6,8 +6,8 @@ using ObvaRen.Entities.Series.Two.PrimaryEntities.SAA;
 using Xunit;
 using AppVatInfo = ObvaRen.Entities.PrimaryEntities.Delta.AppVatInfo;
 using DeltaTimeSpecificRule = ObvaRen.Entities.PrimaryEntities.Delta.DeltaTimeSpecificRule;
-using ServingHour001 = Dalsalix.Zalvalor.Entities.PrimaryEntities.FNB.ServingHour;
-using ServingHour002 = ObvaRen.Entities.Series.Two.PrimaryEntities.FNB.ServingHour;
+using DalsalixServingHour = Dalsalix.Zalvalor.Entities.PrimaryEntities.FNB.ServingHour;
+using SeriesTwoServingHour = ObvaRen.Entities.Series.Two.PrimaryEntities.FNB.ServingHour;
 using TimeBasedCantonSpecificPrice = ObvaRen.Entities.PrimaryEntities.Delta.TimeBasedCantonSpecificPrice;
 
 namespace Entities.Tests;
@@ -30,8 +30,8 @@ public class ComputedValueTests
     [Fact]
     public void ServingHoursAndScheduleGapsComeFromSecondsAndTimes()
     {
-        Assert.Equal(new TimeSpan(12, 30, 0), new ServingHour001 { StartTimeInSeconds = 45000 }.StartTime);
-        Assert.Equal(new TimeSpan(1, 1, 0, 0), new ServingHour002 { EndTimeInSeconds = 90000 }.EndTime);
+        Assert.Equal(new TimeSpan(12, 30, 0), new DalsalixServingHour { StartTimeInSeconds = 45000 }.StartTime);
+        Assert.Equal(new TimeSpan(1, 1, 0, 0), new SeriesTwoServingHour { EndTimeInSeconds = 90000 }.EndTime);
 
         var day = new DateTime(2024, 6, 10);
         Assert.Equal(4.5, new DateTimeScheduleInfo(day.AddHours(8), day.AddHours(12.5)).TimeGapInHour);

@@ -1,6 +1,6 @@
 using ObvaRen.Entities.Series.Two.PrimaryEntities.Delta;
 using Xunit;
-using ProjectInformation001 = ObvaRen.Entities.PrimaryEntities.Delta.ProjectInformation;
+using DalsalixProjectInformation = ObvaRen.Entities.PrimaryEntities.Delta.ProjectInformation;
 
 namespace Entities.Tests;
 
@@ -32,7 +32,7 @@ public class DeltaTests
     [Fact]
     public void LogisticPersonsAreKeptPerDailyProject()
     {
-        var project = new ProjectInformation001();
+        var project = new DalsalixProjectInformation();
         project.SetLogisticPersonInformations("D1", new List<string> { "a", "b" });
         project.SetLogisticPersonInformations("D2", new List<string> { "b", "c" });
         Assert.Equal(new[] { "a", "b", "c" }, project.GetProjectLogisticPersonIds());

@@ -7,8 +7,8 @@ using ObvaRen.Entities.Series.Two.PrimaryEntities.StorageService;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using Xunit;
 using Directory = ObvaRen.Entities.Series.Two.PrimaryEntities.StorageService.Directory;
-using ObjectArtifact001 = Dalsalix.Zalvalor.Entities.PrimaryEntities.Dms.ObjectArtifact;
-using ProjectOverView001 = Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.LIM.ProjectOverView;
+using DalsalixObjectArtifact = Dalsalix.Zalvalor.Entities.PrimaryEntities.Dms.ObjectArtifact;
+using DalsalixProjectOverView = Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.LIM.ProjectOverView;
 
 namespace Entities.Tests;
 
@@ -105,7 +105,7 @@ public class FactoryTests
         c.SharedUserIdList.Add("u2");
         c.Name = "x";
         Assert.Equal(("a", 2), (a.Name, a.SharedUserIdList.Count));
-        var old = new ObjectArtifact001 { Name = "a" };
+        var old = new DalsalixObjectArtifact { Name = "a" };
         var copy = old.Clone();
         Assert.NotSame(old, copy);
         Assert.Equal("a", copy.Name);
@@ -116,7 +116,7 @@ public class FactoryTests
     {
         var overview = new ProjectOverView { ProjectId = "p1" };
         Assert.Equal("p1", overview.ItemId);
-        var old = new ProjectOverView001 { ItemId = "p2" };
+        var old = new DalsalixProjectOverView { ItemId = "p2" };
         Assert.Equal("p2", old.ProjectId);
     }
 }

@@ -2,8 +2,8 @@ using ObvaRen.Entities.Series.Two.PrimaryEntities.Arc;
 using ObvaRen.Entities.Series.Two.PrimaryEntities.Giraffe;
 using ObvaRen.Entities.Series.Two.PrimaryEntities.OBTADEX;
 using Xunit;
-using BasePerson001 = Dalsalix.Zalvalor.Entities.BaseEntity.BasePerson;
-using BasePerson002 = ObvaRen.Entities.Series.Two.BaseEntity.BasePerson;
+using DalsalixBasePerson = Dalsalix.Zalvalor.Entities.BaseEntity.BasePerson;
+using SeriesTwoBasePerson = ObvaRen.Entities.Series.Two.BaseEntity.BasePerson;
 
 namespace Entities.Tests;
 
@@ -14,13 +14,13 @@ public class PersonTests
     public void DisplayNameFullNameAndAgeComeFromTheNamesAndBirthDate()
     {
         var today = DateTime.Today;
-        var a = new BasePerson001 { FirstName = "Ann", MiddleName = "", LastName = "Lee", DateOfBirth = today.AddYears(-24).AddDays(1) };
-        var b = new BasePerson002 { FirstName = "Ann", MiddleName = "M", LastName = "Lee", DateOfBirth = today.AddYears(-24) };
+        var a = new DalsalixBasePerson { FirstName = "Ann", MiddleName = "", LastName = "Lee", DateOfBirth = today.AddYears(-24).AddDays(1) };
+        var b = new SeriesTwoBasePerson { FirstName = "Ann", MiddleName = "M", LastName = "Lee", DateOfBirth = today.AddYears(-24) };
         Assert.Equal(("Ann Lee", "Ann  Lee", 23), (a.DisplayName, a.FullName, a.Age));
         Assert.Equal(("Ann Lee", "Ann M Lee", 24), (b.DisplayName, b.FullName, b.Age));
         b.DisplayName = "ignored";
         Assert.Equal("Ann Lee", b.DisplayName);
-        Assert.Equal(0, new BasePerson001().Age);
+        Assert.Equal(0, new DalsalixBasePerson().Age);
 
         var lead = new ArcLead { FirstName = "", LastName = "Lee" };
         Assert.Equal(("Lee", "zzzzzzz"), (lead.DisplayName, lead.MirrorFirstName));

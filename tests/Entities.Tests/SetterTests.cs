@@ -7,11 +7,11 @@ using ObvaRen.Entities.Series.Two.PrimaryEntities.SAA;
 using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity;
 using ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.KonsHub;
 using Xunit;
-using Applicant001 = ObvaRen.Entities.PrimaryEntities.Delta.Applicant;
-using KonsHubShipmentEquipment001 = Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.KonsHub.KonsHubShipmentEquipment;
-using HouseholdRelationType001 = Dalsalix.Zalvalor.Entities.PrimaryEntities.OBTADEX.HouseholdRelationType;
-using HouseholdRelationType002 = ObvaRen.Entities.Series.Two.PrimaryEntities.OBTADEX.HouseholdRelationType;
-using ProjectInformation001 = ObvaRen.Entities.PrimaryEntities.Delta.ProjectInformation;
+using DalsalixApplicant = ObvaRen.Entities.PrimaryEntities.Delta.Applicant;
+using DalsalixKonsHubShipmentEquipment = Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.KonsHub.KonsHubShipmentEquipment;
+using DalsalixHouseholdRelationType = Dalsalix.Zalvalor.Entities.PrimaryEntities.OBTADEX.HouseholdRelationType;
+using SeriesTwoHouseholdRelationType = ObvaRen.Entities.Series.Two.PrimaryEntities.OBTADEX.HouseholdRelationType;
+using DalsalixProjectInformation = ObvaRen.Entities.PrimaryEntities.Delta.ProjectInformation;
 using Tournament = Dalsalix.Zalvalor.Entities.PrimaryEntities.PELROMEX.Tournament;
 
 namespace Entities.Tests;
@@ -21,9 +21,9 @@ public class SetterTests
 {
     public static TheoryData<Type, string> MirroredNames() => new()
     {
-        { typeof(Applicant001), "ApplicantName" }, { typeof(Applicant), "ApplicantName" }, { typeof(DeltaEmployee), "EmployeeName" },
+        { typeof(DalsalixApplicant), "ApplicantName" }, { typeof(Applicant), "ApplicantName" }, { typeof(DeltaEmployee), "EmployeeName" },
         { typeof(Person), "DisplayName" }, { typeof(Person), "CompanyName" }, { typeof(Person), "DisplayRole" },
-        { typeof(KonsHubShipmentEquipment001), "EquipmentPurposeNameEn" }, { typeof(KonsHubShipmentEquipment001), "EquipmentPurposeNameDe" },
+        { typeof(DalsalixKonsHubShipmentEquipment), "EquipmentPurposeNameEn" }, { typeof(DalsalixKonsHubShipmentEquipment), "EquipmentPurposeNameDe" },
         { typeof(KonsHubShipmentEquipment), "EquipmentPurposeNameEn" }, { typeof(KonsHubShipmentEquipment), "EquipmentPurposeNameDe" },
         { typeof(InvestmentBond), "BondName" }, { typeof(InvestmentBond), "BondId" }, { typeof(InvestmentLog), "BondSeqID" }, { typeof(InvestmentLog), "BondName" },
         { typeof(Organization), "Name" }, { typeof(PRIVALIOOrganization), "Name" },
@@ -58,7 +58,7 @@ public class SetterTests
         Assert.Equal("", new Organization { Name = null }.NameMirror);
 
         // variant a: a null name stays null
-        var applicant = new Applicant001 { ApplicantName = null };
+        var applicant = new DalsalixApplicant { ApplicantName = null };
         Assert.Null(applicant.ApplicantName);
         Assert.Equal("", applicant.ApplicantNameMirror);
 
@@ -93,7 +93,7 @@ public class SetterTests
         tournament.Name = null;
         Assert.Equal("", tournament.Name);
 
-        var project = new ProjectInformation001 { LogisticPersonInformations = null };
+        var project = new DalsalixProjectInformation { LogisticPersonInformations = null };
         Assert.Empty(project.LogisticPersonInformations);
         var given = new List<ObvaRen.Entities.PrimaryEntities.Delta.LogisticPersonInformations>();
         project.LogisticPersonInformations = given;
@@ -104,12 +104,12 @@ public class SetterTests
     [Fact]
     public void RelationDescriptionSplitsIntoMasculineAndFeminine()
     {
-        var a = new HouseholdRelationType001 { Description = "Sohn/Tochter" };
+        var a = new DalsalixHouseholdRelationType { Description = "Sohn/Tochter" };
         Assert.Equal(("Sohn", "Tochter"), (a.MasculineDescription, a.FeminineDescription));
         a.Description = "Kind";
         Assert.Equal((null, null), (a.MasculineDescription, a.FeminineDescription));
 
-        var b = new HouseholdRelationType002 { Description = "a/b/c" };
+        var b = new SeriesTwoHouseholdRelationType { Description = "a/b/c" };
         Assert.Equal(("a", "b"), (b.MasculineDescription, b.FeminineDescription));
         b.MasculineDescription = "X";
         Assert.Equal(("X", "b"), (b.MasculineDescription, b.FeminineDescription));
