@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Entities.Tests;
 
-// J9, J10: cash-flow totals, averages and margins.
+// Cash-flow totals, averages and margins.
 public class CashFlowTests
 {
     [Fact]

@@ -12,7 +12,7 @@ using TimeBasedCantonSpecificPrice = ObvaRen.Entities.PrimaryEntities.Delta.Time
 
 namespace Entities.Tests;
 
-// J6, J7, J8, J13: display strings, times of day, date rules and enum names.
+// Display strings, times of day, date rules and enum names.
 public class ComputedValueTests
 {
     [Fact]

@@ -15,7 +15,7 @@ using ProposedAdvisor = ObvaRen.Entities.Series.Two.PrimaryEntities.Kobold.Propo
 
 namespace Entities.Tests;
 
-// J20 to J23: what constructors and initialisers give a new entity.
+// What constructors and initialisers give a new entity.
 public class DefaultsTests
 {
     static DefaultsTests() => Bson.Setup();

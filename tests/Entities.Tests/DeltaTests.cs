@@ -4,7 +4,7 @@ using DalsalixProjectInformation = ObvaRen.Entities.PrimaryEntities.Delta.Projec
 
 namespace Entities.Tests;
 
-// J11, J15: leave balances and worked hours; logistic persons per daily project.
+// Leave balances and worked hours; logistic persons per daily project.
 public class DeltaTests
 {
     [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Entities.Tests;
 
-// J12: value objects compare by value.
+// Value objects compare by value.
 public class EqualityTests
 {
     [Fact]

@@ -12,7 +12,7 @@ using DalsalixProjectOverView = Dalsalix.Zalvalor.Entities.PrimaryEntities.Smart
 
 namespace Entities.Tests;
 
-// J16 to J19: factories, state changes, clones and aliases.
+// Factories, state changes, clones and aliases.
 public class FactoryTests
 {
     static readonly DateTime Dob = new(1990, 5, 1);

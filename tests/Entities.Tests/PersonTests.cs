@@ -7,7 +7,7 @@ using SeriesTwoBasePerson = ObvaRen.Entities.Series.Two.BaseEntity.BasePerson;
 
 namespace Entities.Tests;
 
-// J1, J2: names, ages and the profile flags that setters derive.
+// Names, ages and the profile flags that setters derive.
 public class PersonTests
 {
     [Fact]

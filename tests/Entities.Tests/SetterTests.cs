@@ -16,7 +16,7 @@ using Tournament = Dalsalix.Zalvalor.Entities.PrimaryEntities.PELROMEX.Tournamen
 
 namespace Entities.Tests;
 
-// J3, J4, J5, J14: setters that keep a second member in step.
+// Setters that keep a second member in step.
 public class SetterTests
 {
     public static TheoryData<Type, string> MirroredNames() => new()
