@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Entities.Series.Two.PrimaryEntities.IDM.Basic;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using IDMItemType = Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
 {
@@ -17,11 +18,11 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         /// </summary>
         public HotelPricingItem()
         {
-            RoomType = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
-            ServiceType = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
-            BedType = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
-            ViewType = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
-            Facilities = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType>();
+            RoomType = new IDMItemType();
+            ServiceType = new IDMItemType();
+            BedType = new IDMItemType();
+            ViewType = new IDMItemType();
+            Facilities = new List<IDMItemType>();
             FileIds = new List<string>();
             RoomTaxList = new List<IDMServiceTax>();
             FreeOfCharge = new FreeOfChargePolicy();
@@ -31,9 +32,9 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
 
         public string PricingCategory { get; set; }
 
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType RoomType { get; set; }
+        public IDMItemType RoomType { get; set; }
 
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType ServiceType { get; set; }
+        public IDMItemType ServiceType { get; set; }
 
         public int NumberOfRoom { get; set; }
 
@@ -41,9 +42,9 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
 
         public int MaxPerson { get; set; }
 
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType ViewType { get; set; }
+        public IDMItemType ViewType { get; set; }
 
-        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> Facilities { get; set; }
+        public List<IDMItemType> Facilities { get; set; }
 
         public string Currency { get; set; }
 
@@ -75,7 +76,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
 
         public FreeOfChargePolicy FreeOfCharge { get; set; }
 
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType BedType { get; set; }
+        public IDMItemType BedType { get; set; }
 
         /// <summary>
         /// TotalBeds is stored as given and is not derived from BedType or CapacityOfRoom.

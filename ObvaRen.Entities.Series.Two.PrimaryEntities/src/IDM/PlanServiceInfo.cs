@@ -2,6 +2,7 @@ using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Entities.Series.Two.PrimaryEntities.IDM.Basic;
 using System;
 using System.Collections.Generic;
+using IDMItemType = Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
 {
@@ -18,10 +19,10 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         public PlanServiceInfo()
         {
             Types = new List<string>();
-            Accessories = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType>();
-            CuisineTypes = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType>();
-            ExperienceType = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
-            ExperienceActivityTypes = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType>();
+            Accessories = new List<IDMItemType>();
+            CuisineTypes = new List<IDMItemType>();
+            ExperienceType = new IDMItemType();
+            ExperienceActivityTypes = new List<IDMItemType>();
             FreeOfCharge = new FreeOfChargePolicy();
         }
 
@@ -32,13 +33,13 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
 
         public string MapImageId { get; set; }
         
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType ExperienceType { get; set; }
+        public IDMItemType ExperienceType { get; set; }
 
-        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> ExperienceActivityTypes { get; set; }
+        public List<IDMItemType> ExperienceActivityTypes { get; set; }
 
-        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> Accessories { get; set; }
+        public List<IDMItemType> Accessories { get; set; }
 
-        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> CuisineTypes { get; set; }
+        public List<IDMItemType> CuisineTypes { get; set; }
 
         public bool HasCorkageCharge { get; set; }
 

@@ -3,6 +3,9 @@ using ObvaRen.Entities.Series.Two.PrimaryEntities.IDM.Basic;
 using System.Collections.Generic;
 using System;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using BasicInformation = Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation;
+using ContactInfoDetail = Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.ContactInfoDetail;
+using IDMItemType = Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType;
 
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
@@ -15,9 +18,9 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
     public class Restaurant : EntityBase
     {
         //Basic Info
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation BasicInformation { get; set; }
+        public BasicInformation BasicInformation { get; set; }
         public Area Location { get; set; }
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.ContactInfoDetail ContactInformation { get; set; }
+        public ContactInfoDetail ContactInformation { get; set; }
         public Information Information { get; set; }
         public ServiceCommission Commission { get; set; }
         /// <summary>
@@ -36,14 +39,14 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         public bool IsCompleted { get; set; }
 
         //Restaurant
-        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> CuisineTypes { get; set; }
+        public List<IDMItemType> CuisineTypes { get; set; }
         public string MapImageId { get; set; }
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType PrivateRoomType { get; set; }
+        public IDMItemType PrivateRoomType { get; set; }
         public bool HasParkingFacility { get; set; }
         public string ParkingFacilityDescription { get; set; }
         public bool HasWheelchairAccess { get; set; }
-        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> DinnerOptions { get; set; }
-        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> AllowedMealTypes { get; set; }
+        public List<IDMItemType> DinnerOptions { get; set; }
+        public List<IDMItemType> AllowedMealTypes { get; set; }
         public bool IsAlcoholAllowed { get; set; }
         public bool HasCorkageCharge { get; set; }
         public string CorkageChargeDescription { get; set; }
@@ -51,7 +54,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         public string DropoffPoint { get; set; }
         public List<Washroom> Washrooms { get; set; }
         public List<string> CertificateFileIds { get; set; }
-        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> SeatingOptions { get; set; }
+        public List<IDMItemType> SeatingOptions { get; set; }
         public List<PreferredFile> PreferredFiles { get; set; }
         public List<PreferredFile> PreferredSeatPlanFiles { get; set; }
         public DateTime? OfferValidityDate { get; set; }
@@ -81,19 +84,19 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         /// </summary>
         public Restaurant()
         {
-            BasicInformation = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation();
-            ContactInformation = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.ContactInfoDetail();
+            BasicInformation = new BasicInformation();
+            ContactInformation = new ContactInfoDetail();
             Information = new Information();
             Location = new Area();
             Commission = new ServiceCommission();
             FileIds = new List<string>();
             SeatPlanFileIds = new List<string>();
-            CuisineTypes = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType>();
-            PrivateRoomType = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
-            DinnerOptions = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType>();
-            AllowedMealTypes = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType>();
+            CuisineTypes = new List<IDMItemType>();
+            PrivateRoomType = new IDMItemType();
+            DinnerOptions = new List<IDMItemType>();
+            AllowedMealTypes = new List<IDMItemType>();
             Washrooms = new List<Washroom>();
-            SeatingOptions = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType>();
+            SeatingOptions = new List<IDMItemType>();
             PreferredFiles = new List<PreferredFile>();
             FreeOfCharge = new FreeOfChargePolicy();
         }
@@ -161,8 +164,8 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
     {
         public string RestaurantId { get; set; }
         public string MenuTitle { get; set; }
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType MealType { get; set; }
-        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> MenuTypes { get; set; }
+        public IDMItemType MealType { get; set; }
+        public List<IDMItemType> MenuTypes { get; set; }
         public string Currency { get; set; }
         /// <summary>
         /// Price, MinimumPrice and MaximumPrice are independent. No ordering between them is

@@ -3,6 +3,9 @@ using ObvaRen.Entities.Series.Two.PrimaryEntities.IDM.Basic;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 using System.Collections.Generic;
+using BasicInformation = Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation;
+using ContactInfoDetail = Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.ContactInfoDetail;
+using IDMItemType = Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
 {
@@ -23,9 +26,9 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
     [BsonIgnoreExtraElements]
     public class ServiceExperience : EntityBase
     {
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation BasicInformation { get; set; }
+        public BasicInformation BasicInformation { get; set; }
         public Area Location { get; set; }
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.ContactInfoDetail ContactInformation { get; set; }
+        public ContactInfoDetail ContactInformation { get; set; }
         public Information Information { get; set; }
         public ServiceCommission Commission { get; set; }
         public string Status { get; set; }
@@ -35,8 +38,8 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         public bool IsAddedByEnquiry { get; set; }
         public double MinimumConsumptionAmount { get; set; }
         public string InvitationId { get; set; }
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType ExperienceType { get; set; }
-        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType> ActivityTypes { get; set; }
+        public IDMItemType ExperienceType { get; set; }
+        public List<IDMItemType> ActivityTypes { get; set; }
         public bool IsCompleted { get; set; }
         public string MapImageId { get; set; }
         public int PhysicalDifficultyLevel { get; set; }
@@ -62,13 +65,13 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         /// </summary>
         public ServiceExperience()
         {
-            BasicInformation = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation();
-            ContactInformation = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.ContactInfoDetail();
+            BasicInformation = new BasicInformation();
+            ContactInformation = new ContactInfoDetail();
             Information = new Information();
             Location = new Area();
             Commission = new ServiceCommission();
-            ExperienceType = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
-            ActivityTypes = new List<Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType>();
+            ExperienceType = new IDMItemType();
+            ActivityTypes = new List<IDMItemType>();
             CertificateFileIds = new List<string>();
             FileIds = new List<string>();
             PreferredFiles = new List<PreferredFile>();
@@ -82,9 +85,9 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
     [BsonIgnoreExtraElements]
     public class ServiceVendor : EntityBase
     {
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation BasicInformation { get; set; }
+        public BasicInformation BasicInformation { get; set; }
         public Area Location { get; set; }
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.ContactInfoDetail ContactInformation { get; set; }
+        public ContactInfoDetail ContactInformation { get; set; }
         public List<VehicleInfo> AvailableVehicles { get; set; }
         public int NumberOfVehicles { get; set; }
         public ServiceCommission Commission { get; set; }
@@ -108,9 +111,9 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         /// </summary>
         public ServiceVendor()
         {
-            BasicInformation = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation();
+            BasicInformation = new BasicInformation();
             Location = new Area();
-            ContactInformation = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.ContactInfoDetail();
+            ContactInformation = new ContactInfoDetail();
             AvailableVehicles = new List<VehicleInfo>();
             Commission = new ServiceCommission();
             GuideInfo = new GuideInfo();
@@ -157,9 +160,9 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
     [BsonIgnoreExtraElements]
     public class Transportation : EntityBase
     {
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation BasicInformation { get; set; }
+        public BasicInformation BasicInformation { get; set; }
         public string Title { get; set; }
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType Type { get; set; }
+        public IDMItemType Type { get; set; }
         public int SeatingCapacity { get; set; }
         public string SeatingCapacityUnit { get; set; }
         public int LuggageCapacity { get; set; }
@@ -190,8 +193,8 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.IDM
         /// </summary>
         public Transportation()
         {
-            BasicInformation = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.BasicInformation();
-            Type = new Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM.Basic.IDMItemType();
+            BasicInformation = new BasicInformation();
+            Type = new IDMItemType();
             Facilities = new List<string>();
             FileIds = new List<string>();
             CertificateFileIds = new List<string>();

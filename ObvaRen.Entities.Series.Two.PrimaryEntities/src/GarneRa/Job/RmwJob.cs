@@ -2,6 +2,8 @@ using ObvaRen.Entities.Series.Two.PrimaryEntities.GarneRa.Common.Models;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 using System.Collections.Generic;
+using RmwAddress = Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwAddress;
+using RmwDocument = Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwDocument;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.GarneRa.Job
 {
@@ -10,7 +12,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.GarneRa.Job
         public string Title { get; set; }
         public string Type { get; set; }
         public string LocationType { get; set; }
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwAddress Location { get; set; }
+        public RmwAddress Location { get; set; }
         /// <summary>
         /// Nothing here keeps SalaryMin at or below SalaryMax.
         /// </summary>
@@ -26,14 +28,14 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.GarneRa.Job
         public List<RmwRequiredSkillForJob> RequiredSkills { get; set; }
         public string PreferredExperience { get; set; }
         public RmwLanguage[] KnownLanguages { get; set; }
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwDocument[] RequiredDocuments { get; set; }
+        public RmwDocument[] RequiredDocuments { get; set; }
         public string BannerImageId { get; set; }
         public List<RmwFieldOfWork> FieldOfWork { get; set; }
         public RmwIndustryForJob Industry { get; set; }
         public string Workload { get; set; }
         public bool IsTravellingRequired { get; set; }
         public List<RmwRegion> Regions { get; set; }
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwAddress CompanyAddress { get; set; }
+        public RmwAddress CompanyAddress { get; set; }
         public string RecruiterName { get; set; }
         public string RecruiterPhoneNumber { get; set; }
         public string RecruiterEmail { get; set; }

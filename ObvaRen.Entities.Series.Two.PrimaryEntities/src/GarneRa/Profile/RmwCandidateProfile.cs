@@ -2,6 +2,10 @@ using ObvaRen.Entities.Series.Two.PrimaryEntities.GarneRa.Common.Models;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 using System.Collections.Generic;
+using RmwAddress = Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwAddress;
+using RmwDocument = Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwDocument;
+using RmwEducationalQualification = Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwEducationalQualification;
+using RmwWorkExperience = Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwWorkExperience;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.GarneRa.Profile
 {
@@ -24,11 +28,11 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.GarneRa.Profile
         /// Because this is non-nullable, it reads as DateTime.MinValue when no birth date was set.
         /// </summary>
         public DateTime DateOfBirth { get; set; }
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwAddress Address { get; set; }
+        public RmwAddress Address { get; set; }
         public string ContactMobileNumber { get; set; }
         public string ContactEmail { get; set; }
-        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwDocument> Resumes { get; set; }
-        public List<Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwDocument> OtherDocuments { get; set; }
+        public List<RmwDocument> Resumes { get; set; }
+        public List<RmwDocument> OtherDocuments { get; set; }
         public List<RmwRequiredSkillForJob> Skills { get; set; }
         /// <summary>
         /// Stored as a string, not a number, so it can't be compared numerically without parsing.
@@ -49,8 +53,8 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.GarneRa.Profile
         public int AvailableFromYear { get; set; }
         public DateTime AvailableFromDate { get; set; }
         public List<RmwRegion> PreferredWorkLocations { get; set; }
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwWorkExperience[] WorkExperiences { get; set; }
-        public Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RmwEducationalQualification[] EducationalQualifications { get; set; }
+        public RmwWorkExperience[] WorkExperiences { get; set; }
+        public RmwEducationalQualification[] EducationalQualifications { get; set; }
         public RmwExtracurricularActivity[] ExtracurricularActivities { get; set; }
         public string[] Hobbies { get; set; }
         public RmwLanguage[] KnownLanguages { get; set; }

@@ -3,6 +3,8 @@ using ObvaRen.Genesis.Framework.PDS.Entity;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Common.Models;
 using System;
 using System.Collections.Generic;
+using BcApplicantInfo = ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.BcApplicantInfo;
+using QuavevoDocument = ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Certificate;
 /// <summary>
@@ -43,7 +45,7 @@ public class QuavevoBirthCertificate : EntityBase, IBcPersonalInfo
     public string? BirthCertificateId { get; set; }
     public string? WhichChildOfParents { get; set; }
     public QuavevoAddress? BirthPlaceAddress { get; set; }
-    public List<ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument>? PersonalDocuments { get; set; }
+    public List<QuavevoDocument>? PersonalDocuments { get; set; }
     public QuavevoRelative? FatherInfo { get; set; }
     public QuavevoRelative? MotherInfo { get; set; }
     public QuavevoAddress? PresentAddress { get; set; }
@@ -52,8 +54,8 @@ public class QuavevoBirthCertificate : EntityBase, IBcPersonalInfo
     /// Marks the permanent address as matching the present address.
     /// </summary>
     public bool IsAddressSame { get; set; }
-    public List<ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument>? AddressVerificationDocuments { get; set; }
-    public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.BcApplicantInfo? ApplicantInfo { get; set; }
+    public List<QuavevoDocument>? AddressVerificationDocuments { get; set; }
+    public BcApplicantInfo? ApplicantInfo { get; set; }
     public BcReferralInfo? ReferralInfo { get; set; }
     /// <summary>
     /// True when the applicant is filing on behalf of someone else; ApplicantInfo describes that

@@ -3,6 +3,7 @@ using ObvaRen.Genesis.Framework.PDS.Entity;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Common.Models;
 using System;
 using System.Collections.Generic;
+using QuavevoDocument = ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Certificate;
 
@@ -57,13 +58,13 @@ public class QuavevoCharacterCertificate : EntityBase, IQuavevoPaymentInformatio
     public string CertificateLanguage { get; set; }
     public int CertificatePrice { get; set; }
 
-    public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument? IdentityCardFrontDocument { get; set; }
-    public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument? IdentityCardBackDocument { get; set; }
-    public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument? FatherOrHusbandNIDFront { get; set; }
-    public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument? FatherOrHusbandNIDBack { get; set; }
-    public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument? HoldingTaxClearence { get; set; }
-    public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument? ProofOfAddress { get;  set; }
-    public List<ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument>? AdditionalDocuments { get; set; }
+    public QuavevoDocument? IdentityCardFrontDocument { get; set; }
+    public QuavevoDocument? IdentityCardBackDocument { get; set; }
+    public QuavevoDocument? FatherOrHusbandNIDFront { get; set; }
+    public QuavevoDocument? FatherOrHusbandNIDBack { get; set; }
+    public QuavevoDocument? HoldingTaxClearence { get; set; }
+    public QuavevoDocument? ProofOfAddress { get;  set; }
+    public List<QuavevoDocument>? AdditionalDocuments { get; set; }
     /// <summary>
     /// Starts as an empty list, so new instances never hold null here, unlike ApproversInfo on
     /// QuavevoBirthCertificate.

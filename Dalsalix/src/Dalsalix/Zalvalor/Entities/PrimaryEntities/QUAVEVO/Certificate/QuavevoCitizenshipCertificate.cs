@@ -2,6 +2,7 @@ using Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Common.Models;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 using System.Collections.Generic;
+using QuavevoDocument = ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Certificate
 {
@@ -87,18 +88,18 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Certificate
         /// </summary>
         public Int32 CertificatePrice { get; set; }
 
-        public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument IdentityCardFrontDocument { get; set; }
+        public QuavevoDocument IdentityCardFrontDocument { get; set; }
 
-        public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument IdentityCardBackDocument { get; set; }
+        public QuavevoDocument IdentityCardBackDocument { get; set; }
 
-        public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument FatherOrHusbandNIDFront { get; set; }
+        public QuavevoDocument FatherOrHusbandNIDFront { get; set; }
 
-        public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument FatherOrHusbandNIDBack { get; set; }
+        public QuavevoDocument FatherOrHusbandNIDBack { get; set; }
 
-        public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument? HoldingTaxClearence { get; set; }
+        public QuavevoDocument? HoldingTaxClearence { get; set; }
 
-        public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument? ProofOfAddress { get; set; }
+        public QuavevoDocument? ProofOfAddress { get; set; }
 
-        public List<ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument>? AdditionalDocuments { get; set; }
+        public List<QuavevoDocument>? AdditionalDocuments { get; set; }
     }
 }

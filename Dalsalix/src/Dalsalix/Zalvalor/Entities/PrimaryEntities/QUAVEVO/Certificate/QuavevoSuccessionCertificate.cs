@@ -3,6 +3,7 @@ using Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Common.Models;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
 using System.Collections.Generic;
+using QuavevoDocument = ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Certificate
 {
@@ -82,15 +83,15 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.QUAVEVO.Certificate
         /// DeceasedDocuments and HoldingTaxDocuments are lists, but the review keeps only one
         /// comment for each.
         /// </summary>
-        public List<ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument> DeceasedDocuments { get; set; } = new List<ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument>();
+        public List<QuavevoDocument> DeceasedDocuments { get; set; } = new List<QuavevoDocument>();
         
-        public List<ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument> HoldingTaxDocuments { get; set; } = new List<ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument>();
+        public List<QuavevoDocument> HoldingTaxDocuments { get; set; } = new List<QuavevoDocument>();
         public string CertificateLanguage { get; set; }
 
         public Int32 CertificatePrice { get; set; }
 
-        public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument IdentityCardFrontDocument { get; set; }
+        public QuavevoDocument IdentityCardFrontDocument { get; set; }
 
-        public ObvaRen.Entities.Series.Two.PrimaryEntities.QUAVEVO.Common.Models.QuavevoDocument IdentityCardBackDocument { get; set; }
+        public QuavevoDocument IdentityCardBackDocument { get; set; }
     }
 }
