@@ -1,10 +1,7 @@
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage
 {
     using ObvaRen.Genesis.Framework.PDS.Entity;
-    using MongoDB.Bson;
-    using MongoDB.Bson.Serialization;
     using MongoDB.Bson.Serialization.Attributes;
-    using MongoDB.Bson.Serialization.Serializers;
     using System;
     using System.Collections.Generic;
 
@@ -50,30 +47,5 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage
         public TimeZoneInfo ServerTimeZone { get; set; }
 
         public bool IsMarkedForDelete { get; set; }
-
-        internal class TimeZoneInfoSerializer : SerializerBase<TimeZoneInfo>
-        {
-            public override TimeZoneInfo Deserialize(BsonDeserializationContext context, BsonDeserializationArgs args)
-            {
-                if (context.Reader.CurrentBsonType != BsonType.String)
-                {
-                    context.Reader.SkipValue();
-                    return null;
-                }
-                return TimeZoneInfo.FromSerializedString(context.Reader.ReadString());
-            }
-
-            public override void Serialize(BsonSerializationContext context, BsonSerializationArgs args, TimeZoneInfo value)
-            {
-                if (value == null)
-                {
-                    context.Writer.WriteNull();
-                }
-                else
-                {
-                    context.Writer.WriteString(value.ToSerializedString());
-                }
-            }
-        }
     }
 }

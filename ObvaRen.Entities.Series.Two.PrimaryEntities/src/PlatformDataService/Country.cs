@@ -1,7 +1,6 @@
 using System;
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
-using ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage;
 
 namespace ObvaRen.Entities.Series.Two.PrimaryEntities.PlatformDataService
 {
@@ -47,7 +46,7 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.PlatformDataService
         /// <summary>
         /// TimeZoneInfo is stored as its serialized string form.
         /// </summary>
-        [BsonSerializer(typeof(MediaServer.TimeZoneInfoSerializer))]
+        [BsonSerializer(typeof(TimeZoneInfoSerializer))]
         public TimeZoneInfo TimeZone { get; set; }
         public string DateFormat { get; set; }
     }
