@@ -23,7 +23,8 @@ public class DefaultsTests
     [Fact]
     public void NewEntitiesStartWithTheirDefaults()
     {
-        Assert.Equal((-1.0, -1, -1), (new SPPlannedOngoingFee().Amount, new SPPlannedOngoingFee().PlannedYearFrom, new SPPlannedOngoingFee().PlannedYearTo));
+        var fee = new SPPlannedOngoingFee();
+        Assert.Equal((-1.0, -1, -1), (fee.Amount, fee.PlannedYearFrom, fee.PlannedYearTo));
         Assert.Equal(-1.0, BsonSerializer.Deserialize<SPPlannedOngoingFee>(new BsonDocument("_id", "f1")).Amount);
         Assert.Single(new ProposedAdvisor().EmbededInfo);
 

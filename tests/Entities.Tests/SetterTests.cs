@@ -51,13 +51,13 @@ public class SetterTests
     [Fact]
     public void MirrorsOfNullAndBlankNamesAreEmpty()
     {
-        // variant b: null and blank names give an empty mirror, null becomes ""
+        // Setters that store `value ?? ""`: null and blank names give an empty mirror
         var equipment = new KonsHubShipmentEquipment { EquipmentPurposeNameEn = null, EquipmentPurposeNameDe = "  " };
         Assert.Equal(("", ""), (equipment.EquipmentPurposeNameEn, equipment.EquipmentPurposeNameEnMirror));
         Assert.Equal(("  ", ""), (equipment.EquipmentPurposeNameDe, equipment.EquipmentPurposeNameDeMirror));
         Assert.Equal("", new Organization { Name = null }.NameMirror);
 
-        // variant a: a null name stays null
+        // Setters that store the value as given: a null name stays null
         var applicant = new DalsalixApplicant { ApplicantName = null };
         Assert.Null(applicant.ApplicantName);
         Assert.Equal("", applicant.ApplicantNameMirror);
