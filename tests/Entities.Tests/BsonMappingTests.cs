@@ -7,6 +7,8 @@ using ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage;
 using ObvaRen.Entities.Series.Two.Sms;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using Xunit;
+using DalsalixOutlet = Dalsalix.Zalvalor.Entities.PrimaryEntities.FNB.Outlet;
+using DalsalixApplicationProcessVTwo = Dalsalix.Zalvalor.Entities.Workflow.ApplicationProcessVTwo;
 
 namespace Entities.Tests;
 
@@ -54,6 +56,24 @@ public class BsonMappingTests
 
         Assert.Equal("Shop time", read.ServerTimeZone.Id);
         Assert.Equal(TimeSpan.FromHours(5.5), read.ServerTimeZone.BaseUtcOffset);
+    }
+
+    [Fact]
+    public void PostalCodesAndEstateValuesKeepWhatWasWrittenThroughBson()
+    {
+        var outlet = new DalsalixOutlet { OutletAddress = { ZipCode = "01234" } };
+        var process = new DalsalixApplicationProcessVTwo { SLTotalEstateSecuritiesYesRealEstateValue = "250000" };
+
+        Assert.Equal("01234", BsonSerializer.Deserialize<DalsalixOutlet>(outlet.ToBsonDocument()).OutletAddress.ZipCode);
+        Assert.Equal("250000", BsonSerializer.Deserialize<DalsalixApplicationProcessVTwo>(process.ToBsonDocument()).SLTotalEstateSecuritiesYesRealEstateValue);
+
+        // Documents stored before hold the postal code as a number and the estate value as a flag.
+        var stored = outlet.ToBsonDocument();
+        stored["OutletAddress"]["ZipCode"] = 8001;
+        Assert.Equal("8001", BsonSerializer.Deserialize<DalsalixOutlet>(stored).OutletAddress.ZipCode);
+        var storedProcess = process.ToBsonDocument();
+        storedProcess["SLTotalEstateSecuritiesYesRealEstateValue"] = false;
+        Assert.Null(BsonSerializer.Deserialize<DalsalixApplicationProcessVTwo>(storedProcess).SLTotalEstateSecuritiesYesRealEstateValue);
     }
 
     [Fact]

@@ -37,10 +37,10 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.FNB
         public string City { get; set; }
         public List<Translation> CityTranslations { get; set; }
         /// <summary>
-        /// Held as an int, so a postal code with a leading zero or letters cannot be stored as
-        /// written.
+        /// Held as text, so a postal code with a leading zero or letters is stored as written.
         /// </summary>
-        public int ZipCode { get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string ZipCode { get; set; }
         public string Street { get; set; }
         public List<Translation> StreetTranslations { get; set; }
 

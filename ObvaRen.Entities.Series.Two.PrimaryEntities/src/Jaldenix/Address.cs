@@ -33,9 +33,10 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Jaldenix
         public string Country { get; set; }
         public List<Translation> CountryTranslations { get; set; }
         /// <summary>
-        /// Stored as an int, so a zip code with leading zeros loses them.
+        /// Stored as text, so a zip code with leading zeros keeps them.
         /// </summary>
-        public int ZipCode { get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string ZipCode { get; set; }
 
         public string MapUrl { get; set; }
         public decimal Latitude { get; set; }

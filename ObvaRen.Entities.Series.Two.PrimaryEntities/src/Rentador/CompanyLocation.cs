@@ -17,9 +17,10 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Rentador
         public string Street { get; set; }
 
         /// <summary>
-        /// ZipCode is an int, so leading zeros are lost.
+        /// ZipCode is text, so leading zeros are kept.
         /// </summary>
-        public int ZipCode { get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string ZipCode { get; set; }
 
         public string City { get; set; }
 

@@ -31,9 +31,10 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Rentador
         public double BuildingSum { get; set; }
 
         /// <summary>
-        /// PostalCode is an int, unlike CompanyPostalCode and ProjectPostalCode, which are text.
+        /// PostalCode is text, like CompanyPostalCode and ProjectPostalCode.
         /// </summary>
-        public int PostalCode { get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string PostalCode { get; set; }
 
         /// <summary>
         /// MinValue marks any date not yet set, including AcceptedOn before acceptance.

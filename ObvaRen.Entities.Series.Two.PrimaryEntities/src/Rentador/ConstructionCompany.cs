@@ -47,7 +47,8 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Rentador
         /// </summary>
         public int ContactNumber { get; set; }
 
-        public int ZipCode { get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string ZipCode { get; set; }
 
         public string PolicyNumber { get; set; }
 

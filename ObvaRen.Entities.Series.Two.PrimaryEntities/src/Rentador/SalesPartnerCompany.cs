@@ -27,7 +27,8 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.Rentador
 
         public string ContactPersonEmail { get; set; }
 
-        public int ZipCode { get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string ZipCode { get; set; }
 
         public int TotalCustomerCount { get; set; }
 

@@ -7,9 +7,10 @@ namespace ObvaRen.Entities.Series.Two.PrimaryEntities.SmartCity.PCX
         public string CountryCode { get; set; }
         public string Streat { get; set; }
         /// <summary>
-        /// Held as an int, so postcodes with leading zeros or letters cannot be kept as written.
+        /// Held as text, so postcodes with leading zeros or letters are kept as written.
         /// </summary>
-        public int PostCode { get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string PostCode { get; set; }
         public string Area { get; set; }
     }
 }

@@ -1,6 +1,7 @@
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System;
+using ObvaRen.Entities.Series.Two.PrimaryEntities;
 
 namespace Dalsalix.Zalvalor.Entities.Workflow;
 
@@ -342,12 +343,13 @@ public partial class ApplicationProcess : EntityBase, IWorkflowEntity
 	public bool SLEconomicFinancialMattersFollows { get; set; }
 	public bool SLTotalEstateSecuritiesYesRealEstate { get; set; }
 	/// <summary>
-	/// This Value field is a bool like its partner, not an amount. It records a yes/no flag, not
-	/// the size of the estate.
+	/// This Value field holds the size of the estate as text, beside its partner's yes/no flag.
 	/// </summary>
-	public bool SLTotalEstateSecuritiesYesRealEstateValue { get; set; }
+	[BsonSerializer(typeof(LegacyScalarStringSerializer))]
+	public string SLTotalEstateSecuritiesYesRealEstateValue { get; set; }
 	public bool SLTotalEstateSecuritiesYesOwnsSeveral { get; set; }
-	public bool SLTotalEstateSecuritiesYesOwnsSeveralValue { get; set; }
+	[BsonSerializer(typeof(LegacyScalarStringSerializer))]
+	public string SLTotalEstateSecuritiesYesOwnsSeveralValue { get; set; }
 
 	public string PHRSuitabilitySectionAdditionalInfo { get; set; }
 	public string PHRSuitabilitySectionAdditionalInfoValue { get; set; }

@@ -1,4 +1,5 @@
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using ObvaRen.Entities.Series.Two.PrimaryEntities;
 
 namespace Dalsalix.Zalvalor.Entities.Workflow
 {
@@ -380,12 +381,13 @@ namespace Dalsalix.Zalvalor.Entities.Workflow
 
         public bool SLTotalEstateSecuritiesYesRealEstate { get; set; }
         /// <summary>
-        /// The Value field is a bool like its partner, not an amount. Any figure entered would have
-        /// to be stored elsewhere.
+        /// The Value field holds the amount entered beside its partner's tick, as text.
         /// </summary>
-        public bool SLTotalEstateSecuritiesYesRealEstateValue { get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string SLTotalEstateSecuritiesYesRealEstateValue { get; set; }
         public bool SLTotalEstateSecuritiesYesOwnsSeveral { get; set; }
-        public bool SLTotalEstateSecuritiesYesOwnsSeveralValue { get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string SLTotalEstateSecuritiesYesOwnsSeveralValue { get; set; }
 
         public string PHRSuitabilitySectionAdditionalInfo { get; set; }
         public string PHRSuitabilitySectionAdditionalInfoValue { get; set; }

@@ -1,6 +1,7 @@
 using System;
 
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using ObvaRen.Entities.Series.Two.PrimaryEntities;
 
 namespace Dalsalix.Zalvalor.Entities.Workflow;
 
@@ -854,13 +855,15 @@ public partial class ApplicationProcessVThree : EntityBase, IWorkflowEntity
     public bool SLTotalEstateSecuritiesYesRealEstate { get; set; }
 
     //SL
-    public bool SLTotalEstateSecuritiesYesRealEstateValue { get; set; }
+    [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+    public string SLTotalEstateSecuritiesYesRealEstateValue { get; set; }
 
     //SL
     public bool SLTotalEstateSecuritiesYesOwnsSeveral { get; set; }
 
     //SL
-    public bool SLTotalEstateSecuritiesYesOwnsSeveralValue { get; set; }
+    [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+    public string SLTotalEstateSecuritiesYesOwnsSeveralValue { get; set; }
 
     //PHRS
     public string PHRSuitabilitySectionAdditionalInfo { get; set; }

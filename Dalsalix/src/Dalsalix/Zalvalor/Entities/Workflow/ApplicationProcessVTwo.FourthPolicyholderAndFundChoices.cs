@@ -1,5 +1,6 @@
 using System;
 using ObvaRen.Genesis.Framework.PDS.Entity;
+using ObvaRen.Entities.Series.Two.PrimaryEntities;
 
 namespace Dalsalix.Zalvalor.Entities.Workflow;
 
@@ -1341,7 +1342,8 @@ public partial class ApplicationProcessVTwo : EntityBase, IWorkflowEntity
     /// <summary>
     /// Customer Suitability Assessment Total est. value estate, savings and securities (CHF): Value (of the policyholder) 3rd
     /// </summary>
-    public bool SLTotalEstateSecuritiesYesRealEstateValue { get; set; }
+    [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+    public string SLTotalEstateSecuritiesYesRealEstateValue { get; set; }
 
     /// <summary>
     /// Customer Suitability Assessment Total est. value estate, savings and securities (CHF): Yes, owns several (of the policyholder) 3rd
@@ -1351,7 +1353,8 @@ public partial class ApplicationProcessVTwo : EntityBase, IWorkflowEntity
     /// <summary>
     /// Customer Suitability Assessment Total est. value estate, savings and securities (CHF): Value (Yes, owns several) (of the policyholder) 3rd
     /// </summary>
-    public bool SLTotalEstateSecuritiesYesOwnsSeveralValue { get; set; }
+    [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+    public string SLTotalEstateSecuritiesYesOwnsSeveralValue { get; set; }
 
     /// <summary>
     /// Customer Suitability Assessment Additional information (Eg health/tax issues) (of the policyholder) 3rd

@@ -1,6 +1,7 @@
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using MongoDB.Bson.Serialization.Attributes;
 using System.ComponentModel.DataAnnotations;
+using ObvaRen.Entities.Series.Two.PrimaryEntities;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Elriro
 {    
@@ -11,9 +12,10 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Elriro
         public string CompanyId { get; set; }      
         public string Street { get; set; }       
         /// <summary>
-        /// An int, so a leading zero is lost: 0123 is stored as 123.
+        /// Text, so a leading zero is kept: 0123 is stored as 0123.
         /// </summary>
-        public int ZipCode { get; set; }        
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string ZipCode { get; set; }        
         public string City { get; set; }       
         public string Country { get; set; }
         public string Address { get; set; }

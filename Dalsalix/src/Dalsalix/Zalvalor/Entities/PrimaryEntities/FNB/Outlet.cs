@@ -2,6 +2,7 @@ using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.DigitalSignage;
 using System.ComponentModel.DataAnnotations;
 using ObvaRen.Entities.Series.Two.PrimaryEntities.DigitalSignage;
+using ObvaRen.Entities.Series.Two.PrimaryEntities;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.FNB
 {
@@ -64,9 +65,10 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.FNB
         public List<Translation> CityTranslations { get; set; }
 
         /// <summary>
-        /// ZipCode is an int, so leading zeros and postal codes containing letters are lost.
+        /// ZipCode is text, so leading zeros and postal codes containing letters are kept.
         /// </summary>
-        public int ZipCode { get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string ZipCode { get; set; }
         public string Street { get; set; }
         public List<Translation> StreetTranslations { get; set; }
 

@@ -1,6 +1,7 @@
 using MongoDB.Bson.Serialization.Attributes;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using System.ComponentModel.DataAnnotations;
+using ObvaRen.Entities.Series.Two.PrimaryEntities;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Rentador
 {
@@ -27,10 +28,10 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Rentador
 
 
         /// <summary>
-        /// ZipCode is an int, so leading zeros are lost and postal codes containing letters cannot
-        /// be stored.
+        /// ZipCode is text, so leading zeros and postal codes containing letters are kept.
         /// </summary>
-        public int ZipCode {  get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string ZipCode {  get; set; }
 
         public int TotalCustomerCount {  get; set; }
 

@@ -3,6 +3,7 @@ using MongoDB.Bson;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.Entities.Workflow;
+using ObvaRen.Entities.Series.Two.PrimaryEntities;
 
 namespace ObvaRen.Entities.Series.Two.Workflow
 {
@@ -410,11 +411,13 @@ namespace ObvaRen.Entities.Series.Two.Workflow
         public bool SLEconomicFinancialMattersFollows { get; set; }
         public bool SLTotalEstateSecuritiesYesRealEstate { get; set; }
         /// <summary>
-        /// These Value flags are bools, not amounts, so no estate value is kept in these fields.
+        /// These Value fields keep the estate values as text.
         /// </summary>
-        public bool SLTotalEstateSecuritiesYesRealEstateValue { get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string SLTotalEstateSecuritiesYesRealEstateValue { get; set; }
         public bool SLTotalEstateSecuritiesYesOwnsSeveral { get; set; }
-        public bool SLTotalEstateSecuritiesYesOwnsSeveralValue { get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string SLTotalEstateSecuritiesYesOwnsSeveralValue { get; set; }
 
         /// <summary>
         /// Both the info and its value are free text with no link checked between them.

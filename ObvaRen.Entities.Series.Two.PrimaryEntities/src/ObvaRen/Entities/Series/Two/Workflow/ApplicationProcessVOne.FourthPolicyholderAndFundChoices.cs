@@ -1,6 +1,7 @@
 using System;
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using Dalsalix.Zalvalor.Entities.Workflow;
+using ObvaRen.Entities.Series.Two.PrimaryEntities;
 
 namespace ObvaRen.Entities.Series.Two.Workflow
 {
@@ -376,12 +377,14 @@ namespace ObvaRen.Entities.Series.Two.Workflow
         public bool SLEconomicFinancialMattersActively { get; set; } = false;
         public bool SLEconomicFinancialMattersFollows { get; set; } = false;
         /// <summary>
-        /// The Value properties here are bools, not amounts. They record a tick, not a figure.
+        /// The Value properties here hold the figures as text, beside the ticks.
         /// </summary>
         public bool SLTotalEstateSecuritiesYesRealEstate { get; set; } = false;
-        public bool SLTotalEstateSecuritiesYesRealEstateValue { get; set; } = false;
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string SLTotalEstateSecuritiesYesRealEstateValue { get; set; }
         public bool SLTotalEstateSecuritiesYesOwnsSeveral { get; set; } = false;
-        public bool SLTotalEstateSecuritiesYesOwnsSeveralValue { get; set; } = false;
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string SLTotalEstateSecuritiesYesOwnsSeveralValue { get; set; }
         /// <summary>
         /// The suitability free text and its Value companion are both strings defaulting to "".
         /// </summary>

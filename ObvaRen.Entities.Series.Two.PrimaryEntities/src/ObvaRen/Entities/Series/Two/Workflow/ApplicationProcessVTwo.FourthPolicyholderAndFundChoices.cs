@@ -1,5 +1,6 @@
 using ObvaRen.Genesis.Framework.PDS.Entity;
 using Dalsalix.Zalvalor.Entities.Workflow;
+using ObvaRen.Entities.Series.Two.PrimaryEntities;
 
 namespace ObvaRen.Entities.Series.Two.Workflow
 {
@@ -361,12 +362,14 @@ namespace ObvaRen.Entities.Series.Two.Workflow
 
         public bool SLTotalEstateSecuritiesYesRealEstate { get; set; }
         /// <summary>
-        /// The "Value" variants are bools here, not amounts, unlike the Value strings elsewhere in
-        /// this class.
+        /// The "Value" variants hold amounts as text, like the Value strings elsewhere in this
+        /// class.
         /// </summary>
-        public bool SLTotalEstateSecuritiesYesRealEstateValue { get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string SLTotalEstateSecuritiesYesRealEstateValue { get; set; }
         public bool SLTotalEstateSecuritiesYesOwnsSeveral { get; set; }
-        public bool SLTotalEstateSecuritiesYesOwnsSeveralValue { get; set; }
+        [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+        public string SLTotalEstateSecuritiesYesOwnsSeveralValue { get; set; }
 
         /// <summary>
         /// Free text stored as a string, paired with the Value field below in the same way as the

@@ -1,3 +1,5 @@
+using ObvaRen.Entities.Series.Two.PrimaryEntities;
+
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.PCX;
 
 public class InsuranceCompanyAddress
@@ -7,8 +9,9 @@ public class InsuranceCompanyAddress
     public string? CountryCode { get; set; }
     public string? Streat { get; set; }
     /// <summary>
-    /// Stored as int, so leading zeros in a post code are lost.
+    /// Stored as text, so leading zeros and letters in a post code are kept.
     /// </summary>
-    public int PostCode { get; set; }
+    [BsonSerializer(typeof(LegacyScalarStringSerializer))]
+    public string? PostCode { get; set; }
     public string? Area { get; set; }
 }
